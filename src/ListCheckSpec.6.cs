@@ -1,4 +1,3 @@
-using PCA;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using M2Mqtt.Messages;
 using Newtonsoft.Json;
 
 namespace ITAD

@@ -7,20 +7,14 @@ using System.Runtime.InteropServices;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Management;
-using MediaCaptureApiNetFx2;
 using System.Drawing.Drawing2D;
 
-using MediaCaptureApiNetFx2.Models;
-using MediaCaptureApiNetFx2.Models.SapReceipt;
-using MediaCaptureApiNetFx2.UserControls;
 
 using System.Data;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 
 using System.Text.Json;
-using M2MqttDotnetCore.Services;
-using PRIDETOR.Models;
 
 namespace ITAD {
     public partial class ListCheckSpec : Form {

@@ -169,12 +169,12 @@ namespace ITAD
             // already stands.
             if (strSite == "부평")
             {
-                gStrSqlIp = "203.0.113.10";
+                gStrSqlIp = config.instance.BPMSSQLIP;
                 strConn = "Data Source=" + gStrSqlIp + ";Initial Catalog=itad;User ID=sa;Password=YOUR_PASSWORD;Pooling=true;Min Pool Size=20;Max Pool Size=100;Connection Timeout=15";
             }
             if (strSite == "충주")
             {
-                gStrSqlIp = "203.0.113.11";
+                gStrSqlIp = config.instance.CJMSSQLIP;
                 strConn = "Data Source=" + gStrSqlIp + ";Initial Catalog=VELVIVIO;User ID=sa;Password=YOUR_PASSWORD;Pooling=true;Min Pool Size=20;Max Pool Size=100;Connection Timeout=15";
             }
             // Replaces the shared static Conn each time a tab is chosen, so every later query on
