@@ -720,7 +720,25 @@ namespace ITAD
 
 		public void ExcelImport(string fileName, DataGridView dgv)
 		{
-
+			// The first sheet's first row gives the column headers and each later row one grid row.
+			// Rows are read keyed by column letter, so header texts that repeat are kept.
+			dgv.DataSource = null;
+			dgv.Rows.Clear();
+			dgv.Columns.Clear();
+			bool isHeader = true;
+			foreach (var row in MiniExcelLibs.MiniExcel.Query(fileName).Cast<System.Collections.Generic.IDictionary<string, object>>())
+			{
+				if (isHeader)
+				{
+					foreach (var cell in row)
+					{
+						dgv.Columns.Add(cell.Key, cell.Value?.ToString() ?? string.Empty);
+					}
+					isHeader = false;
+					continue;
+				}
+				dgv.Rows.Add(row.Values.Select(v => (object)(v?.ToString() ?? string.Empty)).ToArray());
+			}
 		}
 
 		private void btnIncoming_Click(object sender, EventArgs e)
