@@ -379,6 +379,7 @@ namespace ITAD
                     if (dgvBoard.RowCount > 0)
                     {
                         strProduct = "MAINBOARD";
+                        strSize = string.Empty;
                         // As with the CPU, only the last mainboard row is kept, and one mainboard
                         // spec row is written.
                         foreach (DataGridViewRow row in dgvBoard.Rows)
@@ -455,6 +456,7 @@ namespace ITAD
                     {
                         strProduct = "GRAPHIC";
                         strSN = string.Empty;
+                        strSize = string.Empty;
 
                         foreach (DataGridViewRow row in dgvGpu.Rows)
                         {                            
@@ -534,6 +536,7 @@ namespace ITAD
                     // no maker, no serial and model "일반". Their catalogue step therefore matches
                     // every name that contains "일반".
                     strProduct = "POWER";
+                    strPowerProcess = GetRadioText(gBxPower);
                     strSN = string.Empty;
                     strMaker = string.Empty;
                     strModel = "일반";
@@ -594,6 +597,7 @@ namespace ITAD
 
 
                     strProduct = "CASE";
+                    strBodyProcess = GetRadioText(gBxBody);
                     strSN = string.Empty;
                     strMaker = string.Empty;
                     strModel = "일반";
@@ -744,6 +748,11 @@ namespace ITAD
 
         private void button4_Click(object sender, EventArgs e)
         {
+            gridInitCpu();
+            gridInitBoard();
+            gridInitDisk();
+            gridInitRam();
+            gridInitGpu();
         }
         #endregion
 

@@ -29,7 +29,7 @@ namespace ITAD
             string size = string.Empty;
             // Read once and used as the category of every spec row and the computercategory of the
             // work order.
-            strCmptCat = GetRadioText(gBxManualCat);
+            strCmptCat = GetRadioText(gBxMultiCat);
             // With the prefix built above, this branch is taken only when the typed part is not
             // exactly 7 characters.
             if (!(!string.IsNullOrWhiteSpace(s_palletlbl) && s_palletlbl.Contains("B") && s_palletlbl.Length == 12))
@@ -211,7 +211,7 @@ namespace ITAD
                 var textBoxesMultiDisk = textBoxsMultiDisk.OrderBy(i => i.Name);
 
                 List<TextBox> textBoxsMDiskCount = new List<TextBox>();
-                foreach (Control c in gBxMBoardCnt.Controls)
+                foreach (Control c in gBxMDiskCnt.Controls)
                 {
                     if (c is TextBox tb)
                     {
@@ -290,7 +290,7 @@ namespace ITAD
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
                             // One call per unit, with the matched result group and size box.
-                            saveRam(groupBoxesMRamResult.ElementAt(section.Index), textBoxesMultiRam.ElementAt(section.Index), "디스크", serial, size, s_columnsres);
+                            saveRam(groupBoxesMRamResult.ElementAt(section.Index), textBoxesMultiRam.ElementAt(section.Index), "메모리", serial, size, s_columnsres);
                         }
                     }
                 }
@@ -435,7 +435,7 @@ namespace ITAD
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
                             // One call per unit, with the matched result group and type box.
-                            saveGpu(groupBoxesMCasellResult.ElementAt(section.Index), textBoxesMultiCase.ElementAt(section.Index), "케이스", serial, size, s_columnsres);
+                            saveCase(groupBoxesMCasellResult.ElementAt(section.Index), textBoxesMultiCase.ElementAt(section.Index), "케이스", serial, size, s_columnsres);
                         }
                     }
                 }

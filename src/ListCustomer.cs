@@ -417,13 +417,14 @@ namespace ITAD
 
         private void btnNew_Click(object sender, EventArgs e)
         {
+            strUser_num = string.Empty;
             initData();
         }
 
         #region initData 데이터 초기화
         /// <summary>
-        /// strUser_num is not cleared here, so the next save still targets the customer last
-        /// clicked.
+        /// strUser_num is not cleared here but by btnNew_Click, so after a search or a save the
+        /// next save still targets the customer last clicked.
         /// </summary>
         void initData()
         {
