@@ -1,0 +1,179 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ITAD.Tests
+{
+    public class LoginTests
+    {
+        static T OpenedForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+        }
+
+        static void HideAll()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Hide();
+            }
+        }
+
+        /// <summary>Opens the weighbridge window as the program does; role 입고 opens nothing else.</summary>
+        static Login OpenLogin(string strRole = "입고")
+        {
+            HideAll();
+            Harness.WriteConfig(strRole);
+            var login = new Login();
+            login.Show();
+            Application.DoEvents();
+            return login;
+        }
+
+        [Fact]
+        public void SignInOpensTheScreenOfTheRole()
+        {
+            OpenLogin("사양검사");
+            Assert.NotNull(OpenedForm<ListCheckSpec>());
+            Assert.Equal("velvivio", Login.mng_id);
+
+            OpenLogin("관리자");
+            Assert.NotNull(OpenedForm<Main>());
+            Assert.Null(OpenedForm<ListCheckSpec>());
+
+            foreach (string strRole in new[] { "입고", "작업" })
+            {
+                OpenLogin(strRole);
+                Assert.Null(OpenedForm<Main>());
+                Assert.Null(OpenedForm<ListCheckSpec>());
+            }
+
+            Harness.Query("ITAD", "UPDATE manager SET mng_pwd = @p0 WHERE mng_id = @p1", "2", "velvivio");
+            try
+            {
+                OpenLogin("관리자");
+                Assert.Null(OpenedForm<Main>());
+            }
+            finally
+            {
+                Harness.Query("ITAD", "UPDATE manager SET mng_pwd = @p0 WHERE mng_id = @p1", "1", "velvivio");
+                HideAll();
+            }
+        }
+
+        [Fact]
+        public void ChungjuTabListsCertificatesNewestFirst()
+        {
+            Harness.Query("VELVIVIO", "INSERT INTO TB_PDF (customer, pdf, date) VALUES (@p0, @p1, @p2)", "cj-old", new byte[] { 1 }, "2001-01-01 00:00:00");
+            Harness.Query("VELVIVIO", "INSERT INTO TB_PDF (customer, pdf, date) VALUES (@p0, @p1, @p2)", "cj-new", new byte[] { 2 }, "2099-01-01 00:00:00");
+            var login = OpenLogin();
+            var tabs = Harness.Field<TabControl>(login, "tabCtrlWeigh");
+            tabs.SelectedIndex = 1;
+            tabs.SelectedIndex = 0;
+            var grid = Harness.Field<DataGridView>(login, "dGvWeightCJ");
+            Assert.Equal("cj-new", grid.Rows[0].Cells[1].Value);
+            Assert.Equal("cj-old", grid.Rows[grid.RowCount - 1].Cells[1].Value);
+            Assert.Equal("VELVIVIO", Login.Conn.Database);
+            HideAll();
+        }
+
+        [Fact]
+        public void ChungjuSupplierIsAddedOnceAndPicked()
+        {
+            var login = OpenLogin();
+            Harness.Field<TabControl>(login, "tabCtrlWeigh").SelectedIndex = 0;
+            string strName = "매입-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var txt = Harness.Field<TextBox>(login, "txtChungjuCust");
+            txt.Text = "";
+            Harness.Click(login, "btnWCusCreate");
+            txt.Text = strName;
+            Harness.Click(login, "btnWCusCreate");
+            Harness.Click(login, "btnWCusCreate");
+            Assert.Equal(1L, Harness.Scalar("VELVIVIO", "SELECT COUNT(*) FROM TB_Customer WHERE customer = @p0 AND gubun = '매입처'", strName));
+            Assert.Equal(0L, Harness.Scalar("VELVIVIO", "SELECT COUNT(*) FROM TB_Customer WHERE customer = ''"));
+
+            txt.Text = "";
+            var messages = Harness.Dialogs(() => Harness.Click(login, "btnSelWCus"), strPick: strName);
+            Assert.Empty(messages);
+            Assert.Equal(strName, txt.Text);
+            HideAll();
+        }
+
+        [Fact]
+        public void ChungjuUploadStoresTheFile()
+        {
+            var login = OpenLogin();
+            Harness.Field<TabControl>(login, "tabCtrlWeigh").SelectedIndex = 0;
+            string strFile = Path.Combine(Harness.WorkDir, "cj-cert.pdf");
+            File.WriteAllBytes(strFile, Enumerable.Range(0, 10000).Select(i => (byte)i).ToArray());
+            Harness.Field<TextBox>(login, "txtChungjuCust").Text = "cj-upload";
+            var messages = Harness.Dialogs(() => Harness.Click(login, "btnUploadWCert"), strFile);
+            Assert.Equal(new[] { "충주 계근증이 업로드되었습니다 !!!" }, messages);
+            var row = Harness.Query("VELVIVIO", "SELECT pdf, date FROM TB_PDF WHERE customer = @p0", "cj-upload").Single();
+            Assert.Equal(File.ReadAllBytes(strFile), (byte[])row[0]);
+            Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), row[1].ToString());
+            var grid = Harness.Field<DataGridView>(login, "dGvWeightCJ");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "cj-upload".Equals(r.Cells[1].Value));
+            HideAll();
+        }
+
+        [Fact]
+        public void BupyeongTabListsCertificates()
+        {
+            Harness.Query("itad", "INSERT INTO pdf (customer, pdf, date) VALUES (@p0, @p1, @p2)", "bp-list", new byte[] { 1 }, "2098-01-01 00:00:00");
+            var login = OpenLogin();
+            Harness.Field<TabControl>(login, "tabCtrlWeigh").SelectedIndex = 1;
+            var grid = Harness.Field<DataGridView>(login, "dGvWeightBP");
+            Assert.Equal("bp-list", grid.Rows[0].Cells[1].Value);
+            Assert.Equal("itad", Login.Conn.Database);
+            HideAll();
+        }
+
+        [Fact]
+        public void BupyeongCustomerIsAddedWithTodaysIdAndPicked()
+        {
+            var login = OpenLogin();
+            Harness.Field<TabControl>(login, "tabCtrlWeigh").SelectedIndex = 1;
+            var txt = Harness.Field<TextBox>(login, "txtbpCust");
+            txt.Text = "";
+            Assert.Equal(new[] { "고객명을 입력하세요." }, Harness.Dialogs(() => Harness.Click(login, "btnAddCust")));
+
+            string strToday = "u" + DateTime.Now.ToString("yyyyMMdd") + "_";
+            long lBefore = (long)Harness.Scalar("itad", "SELECT COUNT(*) FROM customer WHERE user_num LIKE @p0", strToday + "%");
+            string strName = "부평-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            txt.Text = strName;
+            Assert.Empty(Harness.Dialogs(() => Harness.Click(login, "btnAddCust")));
+            Assert.Equal(strToday + (lBefore + 1).ToString().PadLeft(3, '0'),
+                Harness.Scalar("itad", "SELECT user_num FROM customer WHERE user_name = @p0", strName));
+
+            var messages = Harness.Dialogs(() => Harness.Click(login, "btnAddCust"));
+            Assert.Equal(new[] { strName + "(은/는) 이미 등록된 고객입니다. " }, messages);
+            Assert.Equal(1L, Harness.Scalar("itad", "SELECT COUNT(*) FROM customer WHERE user_name = @p0", strName));
+
+            txt.Text = "";
+            Assert.Empty(Harness.Dialogs(() => Harness.Click(login, "btnSelectCust"), strPick: strName));
+            Assert.Equal(strName, txt.Text);
+            HideAll();
+        }
+
+        [Fact]
+        public void BupyeongUploadStoresTheFile()
+        {
+            var login = OpenLogin();
+            Harness.Field<TabControl>(login, "tabCtrlWeigh").SelectedIndex = 1;
+            string strFile = Path.Combine(Harness.WorkDir, "bp-cert.pdf");
+            File.WriteAllBytes(strFile, new byte[] { 37, 80, 68, 70 });
+            Harness.Field<TextBox>(login, "txtbpCust").Text = "bp-upload";
+            var messages = Harness.Dialogs(() => Harness.Click(login, "btnUploadWeigh"), strFile);
+            Assert.Equal(new[] { "부평 ITAD 계근증이 업로드되었습니다 !!!" }, messages);
+            Assert.Equal(new byte[] { 37, 80, 68, 70 }, (byte[])Harness.Scalar("itad", "SELECT pdf FROM pdf WHERE customer = @p0", "bp-upload"));
+            var grid = Harness.Field<DataGridView>(login, "dGvWeightBP");
+            Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "bp-upload".Equals(r.Cells[1].Value));
+            HideAll();
+        }
+    }
+}
