@@ -49,20 +49,21 @@ namespace ITAD
             | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlMain.Location = new System.Drawing.Point(12, 74);
             this.pnlMain.Name = "pnlMain";
-            this.pnlMain.Size = new System.Drawing.Size(1720, 1050);
+            this.pnlMain.Size = new System.Drawing.Size(1256, 714);
             this.pnlMain.TabIndex = 2;
             // 
             // Main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1744, 1136);
+            this.ClientSize = new System.Drawing.Size(1280, 800);
             this.Controls.Add(this.pnlMain);
             this.Controls.Add(this.btnCheckSpec);
             this.Controls.Add(this.btnCustomer);
             this.Name = "Main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VELVIVIO ITAD";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.ResumeLayout(false);
 
         }

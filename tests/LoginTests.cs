@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -174,6 +175,88 @@ namespace ITAD.Tests
             var grid = Harness.Field<DataGridView>(login, "dGvWeightBP");
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => "bp-upload".Equals(r.Cells[1].Value));
             HideAll();
+        }
+
+        [StructLayout(LayoutKind.Sequential, Size = 192)]
+        struct XClientMessageEvent
+        {
+            public int type;
+            public IntPtr serial;
+            public int send_event;
+            public IntPtr display;
+            public IntPtr window;
+            public IntPtr message_type;
+            public int format;
+            public IntPtr l0, l1, l2, l3, l4;
+        }
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(string strName);
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XInternAtom(IntPtr display, string strName, bool bOnlyIfExists);
+        [DllImport("libX11.so.6")]
+        static extern int XSendEvent(IntPtr display, IntPtr window, bool bPropagate, IntPtr mask, ref XClientMessageEvent ev);
+        [DllImport("libX11.so.6")]
+        static extern int XCloseDisplay(IntPtr display);
+
+        static string Run(string strFile, string strArgs)
+        {
+            var psi = new ProcessStartInfo(strFile, strArgs) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var p = Process.Start(psi))
+            {
+                string strOut = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return strOut;
+            }
+        }
+
+        /// <summary>
+        /// Starts the program as a process of its own and closes its window as a window manager's
+        /// close button does (WM_DELETE_WINDOW): the whole program ends.
+        /// </summary>
+        [Fact]
+        public void ClosingTheWeighbridgeWindowEndsTheProgram()
+        {
+            Harness.WriteConfig("관리자");
+            var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ITAD.exe") + "\"")
+            {
+                UseShellExecute = false,
+                WorkingDirectory = Harness.WorkDir
+            };
+            var before = Run("xdotool", "search --name \"VELVIVIO WeghBridge\"").Split('\n');
+            using (var program = Process.Start(psi))
+            {
+                string strWindow = null;
+                for (int i = 0; i < 300 && strWindow == null; i++)
+                {
+                    Thread.Sleep(100);
+                    strWindow = Run("xdotool", "search --name \"VELVIVIO WeghBridge\"").Split('\n').Except(before).FirstOrDefault(w => w != "");
+                }
+                if (strWindow == null)
+                {
+                    program.Kill();
+                }
+                Assert.NotNull(strWindow);
+
+                IntPtr display = XOpenDisplay(null);
+                var ev = new XClientMessageEvent
+                {
+                    type = 33,
+                    window = new IntPtr(long.Parse(strWindow)),
+                    message_type = XInternAtom(display, "WM_PROTOCOLS", false),
+                    format = 32,
+                    l0 = XInternAtom(display, "WM_DELETE_WINDOW", false)
+                };
+                XSendEvent(display, ev.window, false, IntPtr.Zero, ref ev);
+                XCloseDisplay(display);
+
+                bool bEnded = program.WaitForExit(20000);
+                if (!bEnded)
+                {
+                    program.Kill();
+                }
+                Assert.True(bEnded);
+            }
         }
     }
 }
