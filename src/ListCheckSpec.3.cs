@@ -101,7 +101,7 @@ namespace ITAD
 
 			this.dbgridChecked.Columns[0].Width = 230;
 			this.dbgridChecked.Columns[1].Width = 320;
-			this.dbgridChecked.Columns[2].Width = 1;
+			this.dbgridChecked.Columns[2].Width = 5;
 			this.dbgridChecked.Columns[2].Visible = false;
 
 			this.dbgridChecked.AlternatingRowsDefaultCellStyle.BackColor = Color.Aqua;
@@ -131,7 +131,7 @@ namespace ITAD
 			this.dbGridLabel.Columns[1].Width = 180;
 			this.dbGridLabel.Columns[2].Width = 230;
 			this.dbGridLabel.Columns[3].Width = 120;
-			this.dbGridLabel.Columns[4].Width = 1;
+			this.dbGridLabel.Columns[4].Width = 5;
 			this.dbGridLabel.Columns[4].Visible = false;
 
 			this.dbGridLabel.AlternatingRowsDefaultCellStyle.BackColor = Color.Aqua;

@@ -728,12 +728,9 @@ namespace ITAD
             // timestamp inside the customer folder.
             string filename = (strDate.Replace("-", "").Replace(" ", "").Replace(":", "").Replace(".", "")) + ".pdf";
 
-            // On Windows, HOMEPATH holds the profile path without a drive letter, so "C:" is put
-            // in front. The result is the user's Documents folder only when the profile is on
-            // drive C.
-            string homePath = (RuntimeInformation.IsOSPlatform(OSPlatform.Windows)) ? "HOMEPATH" : "HOME";
+            // The user's Documents folder, wherever the profile is (under Mono, the home folder).
             // Each customer gets its own subfolder, which is created on the first download.
-            string straFilePath1 = "C:" + Environment.GetEnvironmentVariable(homePath) + "\\Documents\\" + strCustomer + "\\";
+            string straFilePath1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), strCustomer) + Path.DirectorySeparatorChar;
             DirectoryInfo di = new DirectoryInfo(straFilePath1);
             if (di.Exists != true)
             {

@@ -156,6 +156,10 @@ namespace ITAD.Tests
         public static List<string> Dialogs(Action act, string strFile = null, string strPick = null)
         {
             var messages = new List<string>();
+            // Mono's file dialog makes thumbnails of the images it lists on a thread that holds a lock
+            // while it Invokes onto the UI thread, and its OK button takes that lock: answered at once,
+            // the two deadlock. A file dialog is answered once it has been open for three ticks.
+            var fileDialogTicks = new Dictionary<Form, int>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -191,6 +195,12 @@ namespace ITAD.Tests
                     }
                     else if (FindFileDialogParts(f, out ComboBox name, out Button ok))
                     {
+                        fileDialogTicks.TryGetValue(f, out int iTicks);
+                        fileDialogTicks[f] = ++iTicks;
+                        if (iTicks < 3)
+                        {
+                            continue;
+                        }
                         name.Text = strFile;
                         ok.PerformClick();
                     }
