@@ -412,7 +412,7 @@ namespace ITAD
             dgvCpu.Columns[0].Width = 230;
             dgvCpu.Columns[1].Width = 770;
             // The serial column stays in the grid, hidden, so the value is still held per row.
-            dgvCpu.Columns[2].Width = 1;
+            dgvCpu.Columns[2].Width = 5;
             dgvCpu.Columns[3].Width = 180;
             dgvCpu.Columns[2].Visible = false;
 
@@ -463,7 +463,7 @@ namespace ITAD
             dbGridRam.Columns[1].Width = 230;
             dbGridRam.Columns[2].Width = 550;
             dbGridRam.Columns[3].Width = 100;
-            dbGridRam.Columns[4].Width = 1;
+            dbGridRam.Columns[4].Width = 5;
             dbGridRam.Columns[5].Width = 180;
             dbGridRam.Columns[4].Visible = false;
 
