@@ -156,10 +156,6 @@ namespace ITAD.Tests
         public static List<string> Dialogs(Action act, string strFile = null, string strPick = null)
         {
             var messages = new List<string>();
-            // Mono's file dialog makes thumbnails of the images it lists on a thread that holds a lock
-            // while it Invokes onto the UI thread, and its OK button takes that lock: answered at once,
-            // the two deadlock. A file dialog is answered once it has been open for three ticks.
-            var fileDialogTicks = new Dictionary<Form, int>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -193,16 +189,27 @@ namespace ITAD.Tests
                         messages.Add("Selector: " + grid.Rows.Count + " rows, no " + strPick);
                         f.Close();
                     }
-                    else if (FindFileDialogParts(f, out ComboBox name, out Button ok))
+                    else if (FindFileDialogParts(f, out ComboBox name, out Button ok, out object thumbLock))
                     {
-                        fileDialogTicks.TryGetValue(f, out int iTicks);
-                        fileDialogTicks[f] = ++iTicks;
-                        if (iTicks < 3)
+                        // Mono's file dialog makes thumbnails of the images it lists on a thread
+                        // that holds this lock while it Invokes onto the UI thread, and its OK
+                        // button takes the lock: holding it here while OK runs keeps the two apart.
+                        if (thumbLock != null && !System.Threading.Monitor.TryEnter(thumbLock))
                         {
                             continue;
                         }
-                        name.Text = strFile;
-                        ok.PerformClick();
+                        try
+                        {
+                            name.Text = strFile;
+                            ok.PerformClick();
+                        }
+                        finally
+                        {
+                            if (thumbLock != null)
+                            {
+                                System.Threading.Monitor.Exit(thumbLock);
+                            }
+                        }
                     }
                 }
             };
@@ -219,10 +226,11 @@ namespace ITAD.Tests
             return messages;
         }
 
-        static bool FindFileDialogParts(Control parent, out ComboBox name, out Button ok)
+        static bool FindFileDialogParts(Control parent, out ComboBox name, out Button ok, out object thumbLock)
         {
             name = null;
             ok = null;
+            thumbLock = null;
             var stack = new Stack<Control>();
             stack.Push(parent);
             while (stack.Count > 0)
@@ -235,6 +243,11 @@ namespace ITAD.Tests
                 if (c is Button b && (b.Text.Contains("Open") || b.Text.Contains("Save")))
                 {
                     ok = b;
+                }
+                if (c.GetType().Name == "MWFFileView")
+                {
+                    object creator = Field<object>(c, "thumbCreator");
+                    thumbLock = creator == null ? null : Field<object>(creator, "lockobject");
                 }
                 foreach (Control child in c.Controls)
                 {
