@@ -552,7 +552,7 @@ namespace ITAD
                 CheckRadio(gBxBody, "재자원");
                 CheckRadio(gBxPower, "재자원");
 
-                ComputerRadio1.Checked = true;
+                radioButton24.Checked = true;
 
                 // Each probe returns '#'-joined fields. The CPU and board need at least 3 fields,
                 // RAM 5, disks 5 and GPUs 3, or the indexing throws.
@@ -603,7 +603,7 @@ namespace ITAD
                     {
                         if (!string.IsNullOrWhiteSpace(objSqlRdr["category"].ToString()))
                         {
-                            foreach (RadioButton radioBtn in gBxManualCat.Controls.OfType<RadioButton>())
+                            foreach (RadioButton radioBtn in gBxAutoCat.Controls.OfType<RadioButton>())
                             {
                                 if (radioBtn.Text == objSqlRdr["category"].ToString())
                                 {

@@ -722,6 +722,7 @@ namespace ITAD
                         lblAlim1.Text = "사양과 작업방법이 저장되었습니다. !!!";
                         // Labels are printed before Commit, so an exception from printing reaches
                         // the catch and rolls the save back.
+                        strPaletteLabel = strPltLbl;
                         btnPrintLabel_Click(null, null);
                         transaction.Commit();
                         transaction.Dispose();

@@ -341,7 +341,7 @@ namespace ITAD
                 string query1 = string.Empty;
 
                 // Whether this updates or inserts depends only on strUser_num, which the last grid
-                // click set. A count of exactly 1 updates that row. Anything else inserts a new
+                // click set and initData clears. A count of exactly 1 updates that row. Anything else inserts a new
                 // customer.
                 if (int.Parse(result.ToString()) == 1)
                 {
@@ -417,17 +417,17 @@ namespace ITAD
 
         private void btnNew_Click(object sender, EventArgs e)
         {
-            strUser_num = string.Empty;
             initData();
         }
 
         #region initData 데이터 초기화
         /// <summary>
-        /// strUser_num is not cleared here but by btnNew_Click, so after a search or a save the
-        /// next save still targets the customer last clicked.
+        /// strUser_num is cleared here, so after a save, a delete or a search the next save
+        /// inserts a new customer.
         /// </summary>
         void initData()
         {
+            strUser_num = string.Empty;
             txtSrchUserName.Text = string.Empty;
             txtUserName.Text = "";
             txtBusiness.Text = "";

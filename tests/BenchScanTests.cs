@@ -152,6 +152,9 @@ namespace ITAD.Tests
         public void SaveWritesSpecRowsWorkOrderAndWorkLabelInOne()
         {
             string strTag = Tag();
+            // The CPU model's latest spec row suggests its category on this tab.
+            Harness.Query("ITAD", "INSERT INTO spec(product, model, category, regdate) VALUES('CPU', @p0, '노트북', @p1)",
+                Cpu, DateTime.Now.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss"));
             string strLabel = null;
             ListCheckSpec frm = null;
             WithWmi(() =>
@@ -179,10 +182,11 @@ namespace ITAD.Tests
             Assert.Equal("재이용", rows.Single(r => "CASE".Equals(r[0]))[3]);
             Assert.Equal("재이용", Harness.Scalar("ITAD", "SELECT process FROM model WHERE name = @p0", Cpu));
 
-            var order = Harness.Query("ITAD", "SELECT power, mainbody, checkprint, worklabel FROM workorder WHERE palettelabel = @p0", strLabel).Single();
-            Assert.Equal(new object[] { "재이용", "재이용", "Y", strWork }, order);
-            var label = Harness.Query("ITAD", "SELECT user_name, zpl FROM worklabel WHERE labelno = @p0", strWork).Single();
+            var order = Harness.Query("ITAD", "SELECT power, mainbody, checkprint, worklabel, computercategory FROM workorder WHERE palettelabel = @p0", strLabel).Single();
+            Assert.Equal(new object[] { "재이용", "재이용", "Y", strWork, "노트북" }, order);
+            var label = Harness.Query("ITAD", "SELECT user_name, zpl, product, palettelabel FROM worklabel WHERE labelno = @p0", strWork).Single();
             Assert.Equal("고객-" + strTag, label[0]);
+            Assert.Equal(new object[] { "노트북", strLabel }, label.Skip(2).ToArray());
             Assert.Contains("^FD" + strWork + "^FS", (string)label[1]);
             Assert.Equal(strWork, Harness.Scalar("ITAD", "SELECT worklabel FROM mypc WHERE subtopic = 'PC01'"));
             frm.Close();

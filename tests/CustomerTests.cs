@@ -116,6 +116,9 @@ namespace ITAD.Tests
             Harness.Click(frm, "btnReg");
             Assert.Equal(row[0], Harness.Scalar(Db, "SELECT user_num FROM customer WHERE user_name = @p0", strName + "-upd"));
             Assert.Equal(0L, Harness.Scalar(Db, "SELECT COUNT(*) FROM customer WHERE user_name = @p0", strName));
+
+            // After a save the next new name is a new customer, not the one clicked before.
+            AssertNextNameIsInserted(frm, row[0]);
             main.Close();
         }
 
@@ -160,7 +163,18 @@ namespace ITAD.Tests
             Harness.Click(frm, "btnDelete");
             Assert.Equal("Y", Harness.Scalar(Db, "SELECT user_delete FROM customer WHERE user_num = @p0", strNum));
             Assert.DoesNotContain(strNum, GridNames(frm));
+
+            AssertNextNameIsInserted(frm, strNum);
             main.Close();
+        }
+
+        static void AssertNextNameIsInserted(ListCustomer frm, object oldNum)
+        {
+            string strNew = NewName("next");
+            Harness.Field<TextBox>(frm, "txtUserName").Text = strNew;
+            Harness.Click(frm, "btnReg");
+            Assert.Equal(1L, Harness.Scalar(Db, "SELECT COUNT(*) FROM customer WHERE user_name = @p0 AND user_num <> @p1", strNew, oldNum));
+            Assert.Contains(strNew, GridNames(frm));
         }
 
         [Fact]
