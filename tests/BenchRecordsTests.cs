@@ -84,7 +84,8 @@ namespace ITAD.Tests
         public void CheckedTabListsTheNewestWorkOrderAndSearchesByDate()
         {
             string strNew = NewName("newest");
-            Harness.Query("ITAD", "INSERT INTO workorder (user_num, user_name, regdate) VALUES (@p0, @p1, @p2)", strNew, strNew, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            // A second ahead, so no work order another test saved in this second ties with it.
+            Harness.Query("ITAD", "INSERT INTO workorder (user_num, user_name, regdate) VALUES (@p0, @p1, @p2)", strNew, strNew, DateTime.Now.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss"));
             string strInDay = NewName("inday");
             Harness.Query("ITAD", "INSERT INTO workorder (user_num, user_name, regdate) VALUES (@p0, @p1, @p2)", strInDay, strInDay, "1987-07-14 23:30:00");
             Harness.Query("ITAD", "INSERT INTO workorder (user_num, user_name, regdate) VALUES (@p0, @p1, @p2)", "later", "later", "1987-07-15 10:00:00");
