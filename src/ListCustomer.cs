@@ -341,8 +341,8 @@ namespace ITAD
                 string query1 = string.Empty;
 
                 // Whether this updates or inserts depends only on strUser_num, which the last grid
-                // click set and initData clears. A count of exactly 1 updates that row. Anything else inserts a new
-                // customer.
+                // click set and initData clears. A count of exactly 1 updates that row. Anything
+                // else inserts a new customer.
                 if (int.Parse(result.ToString()) == 1)
                 {
                     query1 = "UPDATE customer SET user_name = @user_name, user_business = @user_business, user_zipcode = @user_zipcode, user_add = @user_add, user_officer = @user_officer, user_phone = @user_phone, user_email = @user_email where user_num = @user_num";

@@ -77,20 +77,22 @@ namespace ITAD.Tests
             return "^W" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$";
         }
 
-        [Fact]
-        public void ManualSearchShowsTheCustomerOfTheYearPrefixedLabel()
+        [Theory]
+        [InlineData("수동등록", "tBxPltLbl2", "btnSearchPlt", "lblCus")]
+        [InlineData("멀티등록", "tBxPltLbl3", "btnMInquiry", "lblMCus")]
+        public void SearchShowsTheCustomerOfTheYearPrefixedLabel(string strTab, string strBox, string strButton, string strLabel)
         {
-            var frm = Open("수동등록");
-            string strName = Tag("수동고객");
+            var frm = Open(strTab);
+            string strName = Tag(strTab + "고객");
             string strTyped = AddPallet(strName, Tag("n"));
-            var txt = F<TextBox>(frm, "tBxPltLbl2");
+            var txt = F<TextBox>(frm, strBox);
             txt.Text = "X" + strTyped.Substring(1);
-            Harness.Click(frm, "btnSearchPlt");
-            Assert.Equal("매입처", F<Label>(frm, "lblCus").Text);
+            Harness.Click(frm, strButton);
+            Assert.Equal("매입처", F<Label>(frm, strLabel).Text);
 
             txt.Text = strTyped;
-            Harness.Click(frm, "btnSearchPlt");
-            Assert.Equal(strName, F<Label>(frm, "lblCus").Text);
+            Harness.Click(frm, strButton);
+            Assert.Equal(strName, F<Label>(frm, strLabel).Text);
             frm.Close();
         }
 
@@ -244,23 +246,6 @@ namespace ITAD.Tests
             string strFile = Directory.GetFiles(strSpool).Except(before).Single();
             Assert.StartsWith("default-", Path.GetFileName(strFile));
             Assert.Equal("^XA^BY2,3,140^FO10,50^BC^AN,30,20^FDTEST^FS^FO20,15^AN,30,24^FDETC3^FS^XZ", File.ReadAllText(strFile));
-            frm.Close();
-        }
-
-        [Fact]
-        public void MultiSearchShowsTheCustomerOfTheYearPrefixedLabel()
-        {
-            var frm = Open("멀티등록");
-            string strName = Tag("멀티고객");
-            string strTyped = AddPallet(strName, Tag("n"));
-            var txt = F<TextBox>(frm, "tBxPltLbl3");
-            txt.Text = "X" + strTyped.Substring(1);
-            Harness.Click(frm, "btnMInquiry");
-            Assert.Equal("매입처", F<Label>(frm, "lblMCus").Text);
-
-            txt.Text = strTyped;
-            Harness.Click(frm, "btnMInquiry");
-            Assert.Equal(strName, F<Label>(frm, "lblMCus").Text);
             frm.Close();
         }
 
