@@ -1,6 +1,7 @@
 #!/bin/bash
 # Builds the program and its stand-ins, starts the SQL Server stand-in on 127.0.0.1:1433 with its
-# data in run/data, then runs the program from run/ (under Xvfb :99 when no display is set).
+# data in run/data and the MQTT broker (mosquitto) on 127.0.0.1:1883, then runs the program from
+# run/ (under Xvfb :99 when no display is set).
 set -e
 cd "$(dirname "$0")"
 dotnet build ITAD.csproj -o bin -v q -nologo
@@ -13,7 +14,9 @@ if [ -z "$DISPLAY" ]; then
 fi
 mono stubs/sqlserver/bin/SqlServerStandIn.exe 1433 run/data db/schema.sql > run/sqlserver.log 2>&1 &
 server=$!
-trap 'kill $server' EXIT
+mosquitto -p 1883 > run/mosquitto.log 2>&1 &
+broker=$!
+trap 'kill $server $broker' EXIT
 until grep -q listening run/sqlserver.log; do sleep 0.2; done
 cd run
 ITAD_SPOOL_DIR="$PWD/spool" mono ../bin/ITAD.exe

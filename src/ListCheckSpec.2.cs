@@ -265,6 +265,7 @@ namespace ITAD
                     if (res > 0)
                     {
                         string strMsg = strCnt + "#" + label;
+                        mqttClient.Publish(List.gStrPrintSubTopic, System.Text.Encoding.UTF8.GetBytes(strMsg));
                         query2 =
                                                   "UPDATE MYPC SET WORKLABEL = @worklabel WHERE subtopic = @subtopic";
                         objSqlCmd3 = new SqlCommand(query2, Login.Conn);

@@ -15,6 +15,8 @@ using System.Data.SqlClient;
 using Newtonsoft.Json;
 
 using System.Text.Json;
+using M2Mqtt;
+using M2Mqtt.Messages;
 
 namespace ITAD {
     public partial class ListCheckSpec : Form {
@@ -518,6 +520,7 @@ namespace ITAD {
         string strPaletteLabel;
         string strCheckTime;
         public string gStrWCust = string.Empty;
+        private MqttClient mqttClient = null;
         private IContainer components = null;
 
         #region ... constructor & Methods
@@ -557,8 +560,32 @@ namespace ITAD {
             } 
         }
 
+        /// <summary>
+        /// Each window connects with a client id of its own and takes the pallet labels scanned on
+        /// SUBTOPIC. Without a broker the bench still opens and lblAlim2 says so.
+        /// </summary>
         private void startSubscribe() 
         {
+            try
+            {
+                mqttClient = new MqttClient(Login.gStrMqttIp);
+                mqttClient.MqttMsgPublishReceived += mqttClient_MqttMsgPublishReceived;
+                mqttClient.Connect("ITAD" + Guid.NewGuid().ToString("N").Substring(0, 16));
+                mqttClient.Subscribe(new string[] { List.gStrSubTopic }, new byte[] { 0 });
+            }
+            catch (Exception ex)
+            {
+                lblAlim2.Text = "MQTT 서버(" + Login.gStrMqttIp + ")에 연결할 수 없습니다. " + ex.Message;
+            }
+        }
+
+        /// <summary>
+        /// Raised on the client's reader thread, so the label is handed to the UI thread.
+        /// </summary>
+        private void mqttClient_MqttMsgPublishReceived(object sender, MqttMsgPublishEventArgs e)
+        {
+            string strScannedLabel = System.Text.Encoding.UTF8.GetString(e.Message);
+            BeginInvoke(new Action(() => setPaletteLabel(strScannedLabel)));
         }
         #endregion
 

@@ -38,6 +38,7 @@ namespace ITAD
                 config.Load();
 
                 gStrSqlIp = config.instance.MSSQLIP;
+                gStrMqttIp = config.instance.MQTTIP;
                 gRole = config.instance.ROLE;
                 List.gStrPubTopic = config.instance.PUBTOPIC;
                 List.gStrSubTopic = config.instance.SUBTOPIC;

@@ -17,6 +17,8 @@ namespace ITAD
         public string SUBTOPIC { get; set; }
         public string PRINTSUBTOPIC { get; set; }
         public string PLTLBL { get; set; }
+        // The MQTT broker that the bench's scans come from and its work labels go to.
+        public string MQTTIP { get; set; }
         // 부평 (itad) and 충주 (VELVIVIO) servers, used by Login.connectDB.
         public string BPMSSQLIP { get; set; }
         public string CJMSSQLIP { get; set; }

@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
+using M2Mqtt;
 using Xunit;
 
 namespace ITAD.Tests
@@ -91,6 +95,20 @@ namespace ITAD.Tests
             return frm;
         }
 
+        /// <summary>
+        /// Publishes a label on SUBTOPIC as the line's scanner does, then runs the bench's messages
+        /// until it shows the customer.
+        /// </summary>
+        static void Scan(ListCheckSpec frm, string strLabel, string strCustomer)
+        {
+            Process.Start(new ProcessStartInfo("mosquitto_pub", "-t PC01 -m " + strLabel) { UseShellExecute = false }).WaitForExit();
+            for (int i = 0; i < 200 && Harness.Field<Label>(frm, "lblCus").Text != strCustomer; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
         static List<object[]> SpecRows(string strLabel)
         {
             return Harness.Query("ITAD", "SELECT product, serial, size, workorder, speclabel, user_name FROM spec WHERE palettelabel = @p0 ORDER BY seq", strLabel);
@@ -155,6 +173,12 @@ namespace ITAD.Tests
             // The CPU model's latest spec row suggests its category on this tab.
             Harness.Query("ITAD", "INSERT INTO spec(product, model, category, regdate) VALUES('CPU', @p0, '노트북', @p1)",
                 Cpu, DateTime.Now.AddSeconds(1).ToString("yyyy-MM-dd HH:mm:ss"));
+            // The work-label messages go to PRINTSUBTOPIC.
+            var printed = new List<string>();
+            var printer = new MqttClient("127.0.0.1");
+            printer.MqttMsgPublishReceived += (s, e) => printed.Add(Encoding.UTF8.GetString(e.Message));
+            printer.Connect("print-" + strTag);
+            printer.Subscribe(new[] { "PRINT01" }, new byte[] { 0 });
             string strLabel = null;
             ListCheckSpec frm = null;
             WithWmi(() =>
@@ -189,6 +213,11 @@ namespace ITAD.Tests
             Assert.Equal(new object[] { "노트북", strLabel }, label.Skip(2).ToArray());
             Assert.Contains("^FD" + strWork + "^FS", (string)label[1]);
             Assert.Equal(strWork, Harness.Scalar("ITAD", "SELECT worklabel FROM mypc WHERE subtopic = 'PC01'"));
+            for (int i = 0; i < 100 && printed.Count == 0; i++)
+            {
+                Thread.Sleep(50);
+            }
+            Assert.Equal(new[] { strWork + "#" + label[1] }, printed);
             frm.Close();
         }
 
@@ -254,7 +283,7 @@ namespace ITAD.Tests
         }
 
         [Fact]
-        public void SetPaletteLabelStampsThePalletAndPutsItOnTheBench()
+        public void ScannedLabelStampsThePalletAndPutsItOnTheBench()
         {
             string strTag = Tag();
             string strOther = "PCX-" + strTag;
@@ -263,7 +292,7 @@ namespace ITAD.Tests
             {
                 var frm = OpenBench();
                 string strLabel = AddPallet(strTag, "스캔-" + strTag);
-                frm.setPaletteLabel(strLabel);
+                Scan(frm, strLabel, "스캔-" + strTag);
                 Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), (string)Harness.Scalar("ITAD", "SELECT scanneddate FROM palettelabel WHERE label = @p0", strLabel));
                 Assert.Equal(strLabel, Harness.Scalar("ITAD", "SELECT palettelabel FROM mypc WHERE pubtopic = 'PC01'"));
                 Assert.Equal(DBNull.Value, Harness.Scalar("ITAD", "SELECT palettelabel FROM mypc WHERE pubtopic = @p0", strOther));
@@ -271,7 +300,7 @@ namespace ITAD.Tests
 
                 Harness.WriteConfig("관리자", "ALL");
                 string strAll = AddPallet(Tag(), "전체-" + strTag);
-                frm.setPaletteLabel(strAll);
+                Scan(frm, strAll, "전체-" + strTag);
                 Assert.Equal(strAll, Harness.Scalar("ITAD", "SELECT palettelabel FROM mypc WHERE pubtopic = @p0", strOther));
                 Assert.Equal(strAll, Harness.Scalar("ITAD", "SELECT palettelabel FROM mypc WHERE pubtopic = 'PC01'"));
                 frm.Close();

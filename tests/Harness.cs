@@ -1,5 +1,6 @@
-// Test helpers: the SQL Server stand-in on a port and data folder of the tests' own, the
-// settings file, clicks raised as their controls raise them, and answers to modal dialogs.
+// Test helpers: the SQL Server stand-in on a port and data folder of the tests' own, the MQTT
+// broker, the settings file, clicks raised as their controls raise them, and answers to modal
+// dialogs.
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -17,7 +18,7 @@ namespace ITAD.Tests
         public static readonly string Root;
         public static readonly string WorkDir;
         public static readonly int Port;
-        static readonly Process server;
+        static readonly Process server, broker;
 
         static Harness()
         {
@@ -43,8 +44,22 @@ namespace ITAD.Tests
             psi.RedirectStandardOutput = true;
             server = Process.Start(psi);
             while (!server.StandardOutput.ReadLine().StartsWith("listening")) { }
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => server.Kill();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
+            // The MQTT broker on its own port, 1883; one already running there serves as well.
+            broker = Process.Start(new ProcessStartInfo("mosquitto", "-p 1883") { UseShellExecute = false, RedirectStandardError = true });
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", 1883).Close();
+                    break;
+                }
+                catch (SocketException) when (i < 50)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+            AppDomain.CurrentDomain.DomainUnload += (s, e) => { server.Kill(); if (!broker.HasExited) broker.Kill(); };
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { server.Kill(); if (!broker.HasExited) broker.Kill(); };
             WriteConfig("관리자");
         }
 
@@ -59,8 +74,9 @@ namespace ITAD.Tests
             string strIp = "127.0.0.1," + Port;
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.json"),
                 "{ \"MSSQLIP\": \"" + strIp + "\", \"BPMSSQLIP\": \"" + strIp + "\", \"CJMSSQLIP\": \"" + strIp + "\", \"ROLE\": \"" + strRole +
-                "\", \"PUBTOPIC\": \"PC01\", \"SUBTOPIC\": \"PC01\", \"PRINTSUBTOPIC\": \"PC01\", \"PLTLBL\": \"" + strPltLbl + "\" }");
+                "\", \"MQTTIP\": \"127.0.0.1\", \"PUBTOPIC\": \"PC01\", \"SUBTOPIC\": \"PC01\", \"PRINTSUBTOPIC\": \"PRINT01\", \"PLTLBL\": \"" + strPltLbl + "\" }");
             config.Load();
+            Login.gStrMqttIp = config.instance.MQTTIP;
             List.gStrPubTopic = config.instance.PUBTOPIC;
             List.gStrSubTopic = config.instance.SUBTOPIC;
             List.gStrPrintSubTopic = config.instance.PRINTSUBTOPIC;
