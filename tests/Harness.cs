@@ -58,8 +58,9 @@ namespace ITAD.Tests
                     System.Threading.Thread.Sleep(100);
                 }
             }
-            AppDomain.CurrentDomain.DomainUnload += (s, e) => { server.Kill(); if (!broker.HasExited) broker.Kill(); };
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => { server.Kill(); if (!broker.HasExited) broker.Kill(); };
+            EventHandler stop = (s, e) => { server.Kill(); if (!broker.HasExited) broker.Kill(); };
+            AppDomain.CurrentDomain.DomainUnload += stop;
+            AppDomain.CurrentDomain.ProcessExit += stop;
             WriteConfig("관리자");
         }
 

@@ -56,7 +56,7 @@ namespace M2Mqtt
             {
                 throw new IOException("MQTT: no CONNACK from " + host);
             }
-            Task loop = ReadLoop();
+            _ = ReadLoop();
             return ack.body[1];
         }
 
