@@ -580,7 +580,8 @@ namespace ITAD {
         }
 
         /// <summary>
-        /// Raised on a pool thread by the client's read loop, so the label is handed to the UI thread.
+        /// Raised on a pool thread by the client's read loop, so the label is handed to the UI
+        /// thread.
         /// </summary>
         private void mqttClient_MqttMsgPublishReceived(object sender, MqttMsgPublishEventArgs e)
         {
