@@ -189,16 +189,16 @@ namespace ITAD
             string strCnt = string.Empty;
 
             // The labels are text of equal length, so the descending text sort also returns the
-            // highest number. Matching uses regdate, and the insert below stores strCheckTime
-            // there. The daily count continues only while strCheckTime contains the current day in
-            // yyyy-MM-dd form.
-            query = "SELECT TOP 1 labelno FROM worklabel where regdate like @regdate ORDER BY labelno DESC;";
+            // highest number. Matching uses savedate, where the insert below stores scandate, the
+            // moment the label number's date comes from, so the count continues through the day
+            // even for a save whose check time is from the day before.
+            query = "SELECT TOP 1 labelno FROM worklabel where savedate like @savedate ORDER BY labelno DESC;";
 
             try
             {
                 SqlCommand objSqlCmd = new SqlCommand(query, Login.Conn);
                 objSqlCmd.Transaction = transaction;
-                objSqlCmd.Parameters.AddWithValue("@regdate", "%" + toDay + "%");
+                objSqlCmd.Parameters.AddWithValue("@savedate", "%" + toDay + "%");
                 SqlDataReader objSqlRdr = objSqlCmd.ExecuteReader();
 
                 while (objSqlRdr.Read())
@@ -274,17 +274,16 @@ namespace ITAD
                         objSqlCmd3.Parameters.AddWithValue("@subtopic", (object)List.gStrPubTopic ?? string.Empty);
                         objSqlCmd3.ExecuteNonQuery();
                     }
-                }
 
-                // This runs whether or not a category is chosen. With none chosen, strCnt is still
-                // empty, so the work order gets checkprint 'Y' with an empty worklabel.
-                query = "UPDATE workorder SET checkprint = 'Y' , user_num = @user_num , worklabel = @worklabel  where regdate = @regdate ";
-                objSqlCmd = new SqlCommand(query, Login.Conn);
-                objSqlCmd.Transaction = transaction;
-                objSqlCmd.Parameters.AddWithValue("@user_num", (object)strUserNum ?? string.Empty);
-                objSqlCmd.Parameters.AddWithValue("@worklabel", strCnt);
-                objSqlCmd.Parameters.AddWithValue("@regdate", (object)strCheckTime ?? string.Empty);
-                int int_res2 = objSqlCmd.ExecuteNonQuery();
+                    // The work order is marked printed only with the label made above.
+                    query = "UPDATE workorder SET checkprint = 'Y' , user_num = @user_num , worklabel = @worklabel  where regdate = @regdate ";
+                    objSqlCmd = new SqlCommand(query, Login.Conn);
+                    objSqlCmd.Transaction = transaction;
+                    objSqlCmd.Parameters.AddWithValue("@user_num", (object)strUserNum ?? string.Empty);
+                    objSqlCmd.Parameters.AddWithValue("@worklabel", strCnt);
+                    objSqlCmd.Parameters.AddWithValue("@regdate", (object)strCheckTime ?? string.Empty);
+                    int int_res2 = objSqlCmd.ExecuteNonQuery();
+                }
 
                 btnSaveWorkOrder.Enabled = true;
                 btnSaveWorkOrder.Visible = true;

@@ -484,7 +484,7 @@ namespace ITAD
 
         private void btnSaveManual_Click(object sender, EventArgs e)
         {
-            string strNow, strQuery, strSql, strModel, strDriveTemp, strResult, strMaker, strSerial, strSize, strPaletteLabel, strBoardAlias;
+            string strNow, strQuery, strSql, strModel, strDriveTemp, strResult, strMaker, strSerial, strSize, strBoardAlias;
             int iResult;
             SqlCommand objCmd;
 
@@ -494,7 +494,8 @@ namespace ITAD
 
             now = System.DateTime.Now;
             // The label is "B", then the four-digit year, then the box text. The length check
-            // below passes only when the box holds exactly 7 characters (1 + 4 + 7 = 12).
+            // below passes only when the box holds exactly 7 characters (1 + 4 + 7 = 12). It goes
+            // into the strPaletteLabel field, which saveRam, saveDisk and the work label read.
             strPaletteLabel = "B" + now.ToString("yyyy") + tBxPltLbl2.Text;
 
             strQuery = string.Empty;
@@ -657,20 +658,37 @@ namespace ITAD
 
             saveDisk(gBxDisk1, tBxDisk1, "디스크1", strSerial, strSize, strNow);
 
-            // Disks 2 to 4 get no check here. saveDisk returns without writing a row when no
-            // handling is chosen, and the save carries on, so its message is overwritten later.
+            // Disks 2 to 4 are optional, and a filled one needs its handling, as memory slots do.
             if (!string.IsNullOrWhiteSpace(tBxDisk2.Text))
             {
+                if (string.IsNullOrWhiteSpace(GetRadioText(gBxDisk2)))
+                {
+                    lblAlim2.Text = "디스크2 처리 방법을 선택해 주세요.";
+                    return;
+                }
+
                 saveDisk(gBxDisk2, tBxDisk2, "디스크2", strSerial, strSize, strNow);
             }
 
             if (!string.IsNullOrWhiteSpace(tBxDisk3.Text))
             {
+                if (string.IsNullOrWhiteSpace(GetRadioText(gBxDisk3)))
+                {
+                    lblAlim2.Text = "디스크3 처리 방법을 선택해 주세요.";
+                    return;
+                }
+
                 saveDisk(gBxDisk3, tBxDisk3, "디스크3", strSerial, strSize, strNow);
             }
 
             if (!string.IsNullOrWhiteSpace(tBxDisk4.Text))
             {
+                if (string.IsNullOrWhiteSpace(GetRadioText(gBxDisk4)))
+                {
+                    lblAlim2.Text = "디스크4 처리 방법을 선택해 주세요.";
+                    return;
+                }
+
                 saveDisk(gBxDisk4, tBxDisk4, "디스크4", strSerial, strSize, strNow);
             }
             //#3 DISK
@@ -928,6 +946,7 @@ namespace ITAD
             fs1 = new FileStream(path, FileMode.Open, FileAccess.Read);
             imgBefore = new byte[fs1.Length];
             fs1.Read(imgBefore, 0, Convert.ToInt32(fs1.Length));
+            fs1.Close();
 
             strProduct = "DISK";
 
@@ -951,7 +970,6 @@ namespace ITAD
             objCmd.Parameters.AddWithValue("@ImgName1", imgBefore);
             objCmd.Parameters.AddWithValue("@ImgName2", imgBefore);
             objRd = objCmd.ExecuteReader();
-            fs1.Close();
             // The reader must be closed before the UPDATE below runs on the same connection.
             // SqlClient allows only one open reader per connection unless MARS is enabled.
             objRd.Close();

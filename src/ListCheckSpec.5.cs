@@ -608,7 +608,7 @@ namespace ITAD
                     strQuery = "INSERT INTO spec(user_num, user_name, category ,product, maker, model, serial, size, storeddate, photoafter, processerase, regdate, workorder, palettelabel, rack, seq) " +
                                        "VALUES(@user_num, @user_name, @category, @product, @maker, " +
                                        "@model, @serial, @size, @storeddate, '" + string.Empty + "', '" + string.Empty + "', "
-                                       + "@regdate, @workorder, @palettelabel,'GPU','7');";
+                                       + "@regdate, @workorder, @palettelabel,'CASE','7');";
 
                     cmd = new SqlCommand(strQuery, Login.Conn);
                     cmd.Transaction = transaction;

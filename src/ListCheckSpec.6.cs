@@ -91,10 +91,9 @@ namespace ITAD
                     string inputValue = section.Value;
                     string inputModelValue = textBoxesRamV.ElementAt(section.Index).Text;
                     string radioTextValue = GetRadioText(groupBoxesRam.ElementAt(section.Index));
-                    // A blank model skips the row whatever its count. The count is parsed only
-                    // when the model is filled, and an empty or non-numeric count then throws
-                    // FormatException. Zero or negative adds nothing.
-                    if (!string.IsNullOrWhiteSpace(inputModelValue) && int.Parse(inputValue) > 0)
+                    // A blank model skips the row whatever its count. A count that is empty, not a
+                    // number, zero or negative adds nothing.
+                    if (!string.IsNullOrWhiteSpace(inputModelValue) && int.TryParse(inputValue, out int iCount) && iCount > 0)
                     {
                         // One spec row per unit, so a count of 3 inserts three identical rows. The
                         // bound is re-parsed on every pass.
@@ -187,7 +186,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputKygiTypeValue = textBoxesMultiBoard.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMBoardResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputKygiTypeValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputKygiTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
@@ -236,7 +235,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputDiskMakerValue = textBoxesMultiDisk.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMDiskResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputDiskMakerValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputDiskMakerValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
@@ -285,7 +284,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputRamSizeValue = textBoxesMultiRam.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMRamResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputRamSizeValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputRamSizeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
@@ -333,7 +332,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputGpuSizeValue = textBoxesMultiGpu.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMGpuResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputGpuSizeValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputGpuSizeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
@@ -383,7 +382,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputOriginalTypeValue = textBoxesMultiPower.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMPoewrResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputOriginalTypeValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputOriginalTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {
@@ -430,7 +429,7 @@ namespace ITAD
                     string inputGroupCntValue = section.Value;
                     string inputBezelTypeValue = textBoxesMultiCase.ElementAt(section.Index).Text;
                     string radioGroupBoxValue = GetRadioText(groupBoxesMCasellResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputBezelTypeValue) && int.Parse(inputGroupCntValue) > 0)
+                    if (!string.IsNullOrWhiteSpace(inputBezelTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
                         for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
                         {

@@ -87,14 +87,16 @@ namespace ITAD
                 }
 
 
-                string login_id = "velvivio";
-                string login_pw = "1";
+                string login_id = config.instance.MNGID;
+                string login_pw = config.instance.MNGPWD;
 
-                // The id and password are fixed above, so this always signs in the same manager
-                // row. Columns 1 and 2 of that row become mng_id and mng_name.
-                string query = "select * from manager where mng_id ='" + login_id + "' and mng_pwd='" + login_pw + "'";
+                // The id and password come from the settings, so this always signs in the same
+                // manager row. Columns 1 and 2 of that row become mng_id and mng_name.
+                string query = "select * from manager where mng_id = @mng_id and mng_pwd = @mng_pwd";
 
                 SqlCommand cmd = new SqlCommand(query, Conn);
+                cmd.Parameters.AddWithValue("@mng_id", (object)login_id ?? string.Empty);
+                cmd.Parameters.AddWithValue("@mng_pwd", (object)login_pw ?? string.Empty);
                 SqlDataReader rd = cmd.ExecuteReader();
 
                 // If no manager matches, the form stays open with no screen opened and no message
@@ -143,11 +145,13 @@ namespace ITAD
                 }
                 else
                 {
+                    rd.Close();
                     return;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -179,7 +183,12 @@ namespace ITAD
                 strConn = "Data Source=" + gStrSqlIp + ";Initial Catalog=VELVIVIO;User ID=sa;Password=YOUR_PASSWORD;Pooling=true;Min Pool Size=20;Max Pool Size=100;Connection Timeout=15";
             }
             // Replaces the shared static Conn each time a tab is chosen, so every later query on
-            // this form goes to the site that was picked last.
+            // this form goes to the site that was picked last. The one it replaces goes back to
+            // the pool.
+            if (Conn != null)
+            {
+                Conn.Close();
+            }
             Conn = new SqlConnection(strConn);
             Conn.Open();
         }

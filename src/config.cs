@@ -22,6 +22,9 @@ namespace ITAD
         // 부평 (itad) and 충주 (VELVIVIO) servers, used by Login.connectDB.
         public string BPMSSQLIP { get; set; }
         public string CJMSSQLIP { get; set; }
+        // The manager row the sign-in uses (manager.mng_id and mng_pwd).
+        public string MNGID { get; set; }
+        public string MNGPWD { get; set; }
 
         public static void Load()
         {

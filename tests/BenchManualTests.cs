@@ -196,6 +196,10 @@ namespace ITAD.Tests
             fresh.Close();
 
             cpu.Text = "cpu-m";
+            // The label box is clicked, which clears it, and the label typed again: every row
+            // takes the label of the box.
+            Harness.Click(plt);
+            plt.Text = strTyped;
             Assert.Empty(save(frm));
             Assert.Equal("사양과 처리방법이 저장되었습니다. !!!", alim.Text);
 
@@ -212,6 +216,13 @@ namespace ITAD.Tests
 
             Assert.Equal(strLabel, Harness.Scalar("ITAD", "SELECT palettelabel FROM worklabel WHERE labelno = @p0", strWork));
             Assert.Equal(strWork, Harness.Scalar("ITAD", "SELECT worklabel FROM mypc WHERE subtopic = 'PC01'"));
+
+            // A filled disk slot needs its handling; only 초기화 leaves one without.
+            F<TextBox>(frm, "tBxDisk2").Text = "disk2-m";
+            F<GroupBox>(frm, "gBxDisk2").Controls.OfType<RadioButton>().ToList().ForEach(r => r.Checked = false);
+            Assert.Empty(save(frm));
+            Assert.Equal("디스크2 처리 방법을 선택해 주세요.", alim.Text);
+            Assert.Equal(1L, Harness.Scalar("ITAD", "SELECT COUNT(*) FROM workorder WHERE palettelabel = @p0", strLabel));
             frm.Close();
         }
 
@@ -294,6 +305,9 @@ namespace ITAD.Tests
             F<GroupBox>(frm, "gBxMRam1").Controls.OfType<RadioButton>().ToList().ForEach(r => r.Checked = false);
             F<TextBox>(frm, "tBxMultiCase1").Text = "mcase";
             Check(frm, "gBxMCase1", "재자원");
+            // A model whose count was cleared adds nothing.
+            F<TextBox>(frm, "tBxMultiGpu1").Text = "mgpu";
+            F<TextBox>(frm, "tBxMultiGpuCnt1").Text = "";
             Harness.Click(frm, "btnMSave");
             Assert.Equal("사양과 처리방법이 저장되었습니다. !!!", alim.Text);
             Assert.Equal("메모리 처리 방법을 선택해 주세요.", F<Label>(frm, "lblAlim2").Text);

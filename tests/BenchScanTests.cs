@@ -204,6 +204,7 @@ namespace ITAD.Tests
             // Power and case take the tab's radios.
             Assert.Equal("재이용", rows.Single(r => "POWER".Equals(r[0]))[3]);
             Assert.Equal("재이용", rows.Single(r => "CASE".Equals(r[0]))[3]);
+            Assert.Equal("CASE", Harness.Scalar("ITAD", "SELECT rack FROM spec WHERE palettelabel = @p0 AND product = 'CASE'", strLabel));
             Assert.Equal("재이용", Harness.Scalar("ITAD", "SELECT process FROM model WHERE name = @p0", Cpu));
 
             var order = Harness.Query("ITAD", "SELECT power, mainbody, checkprint, worklabel, computercategory FROM workorder WHERE palettelabel = @p0", strLabel).Single();
@@ -227,10 +228,12 @@ namespace ITAD.Tests
             string strTag = Tag();
             string strDay = DateTime.Now.ToString("yyyyMMdd");
             string strToday = "%" + DateTime.Now.ToString("yyyy-MM-dd") + "%";
-            string strTop = (string)Harness.Scalar("ITAD", "SELECT TOP 1 labelno FROM worklabel WHERE regdate LIKE @p0 ORDER BY labelno DESC", strToday)
+            string strTop = (string)Harness.Scalar("ITAD", "SELECT TOP 1 labelno FROM worklabel WHERE savedate LIKE @p0 ORDER BY labelno DESC", strToday)
                 ?? "W" + strDay + "0000";
             ulong lSeed = ulong.Parse(strTop.Substring(1)) + 5;
-            Harness.Query("ITAD", "INSERT INTO worklabel(labelno, regdate) VALUES(@p0, @p1)", "W" + lSeed, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            // The day's last label was printed today for a save whose check time was yesterday.
+            Harness.Query("ITAD", "INSERT INTO worklabel(labelno, regdate, savedate) VALUES(@p0, @p1, @p2)", "W" + lSeed,
+                DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             Harness.Query("ITAD", "INSERT INTO skipdevices(serial, kind) VALUES(@p0, 'DISK')", Serials[1] + strTag);
 
             string strLabel = null;
@@ -252,7 +255,7 @@ namespace ITAD.Tests
             Assert.Equal("이미 입고된 디스크 제품 입니다.", Harness.Field<Label>(frm, "lblAlim1").Text);
             Assert.Equal(rows.Count, SpecRows(strLabel).Count);
             Assert.Equal(1L, Harness.Scalar("ITAD", "SELECT COUNT(*) FROM workorder WHERE palettelabel = @p0", strLabel));
-            Assert.Equal(rows[0][4], Harness.Scalar("ITAD", "SELECT TOP 1 labelno FROM worklabel WHERE regdate LIKE @p0 ORDER BY labelno DESC", strToday));
+            Assert.Equal(rows[0][4], Harness.Scalar("ITAD", "SELECT TOP 1 labelno FROM worklabel WHERE savedate LIKE @p0 ORDER BY labelno DESC", strToday));
             frm.Close();
         }
 

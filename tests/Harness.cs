@@ -75,7 +75,7 @@ namespace ITAD.Tests
             string strIp = "127.0.0.1," + Port;
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.json"),
                 "{ \"MSSQLIP\": \"" + strIp + "\", \"BPMSSQLIP\": \"" + strIp + "\", \"CJMSSQLIP\": \"" + strIp + "\", \"ROLE\": \"" + strRole +
-                "\", \"MQTTIP\": \"127.0.0.1\", \"PUBTOPIC\": \"PC01\", \"SUBTOPIC\": \"PC01\", \"PRINTSUBTOPIC\": \"PRINT01\", \"PLTLBL\": \"" + strPltLbl + "\" }");
+                "\", \"MQTTIP\": \"127.0.0.1\", \"MNGID\": \"velvivio\", \"MNGPWD\": \"1\", \"PUBTOPIC\": \"PC01\", \"SUBTOPIC\": \"PC01\", \"PRINTSUBTOPIC\": \"PRINT01\", \"PLTLBL\": \"" + strPltLbl + "\" }");
             config.Load();
             Login.gStrMqttIp = config.instance.MQTTIP;
             List.gStrPubTopic = config.instance.PUBTOPIC;

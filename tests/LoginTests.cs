@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -35,6 +37,20 @@ namespace ITAD.Tests
             return login;
         }
 
+        /// <summary>Opens the weighbridge window with one setting changed; returns the messages shown.</summary>
+        static List<string> OpenLoginWith(string strSetting, string strValue)
+        {
+            HideAll();
+            Harness.WriteConfig("관리자");
+            string strPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config.json");
+            File.WriteAllText(strPath, Regex.Replace(File.ReadAllText(strPath), "\"" + strSetting + "\": \"[^\"]*\"", "\"" + strSetting + "\": \"" + strValue + "\""));
+            return Harness.Dialogs(() =>
+            {
+                new Login().Show();
+                Application.DoEvents();
+            });
+        }
+
         [Fact]
         public void SignInOpensTheScreenOfTheRole()
         {
@@ -53,17 +69,15 @@ namespace ITAD.Tests
                 Assert.Null(OpenedForm<ListCheckSpec>());
             }
 
-            Harness.Query("ITAD", "UPDATE manager SET mng_pwd = @p0 WHERE mng_id = @p1", "2", "velvivio");
-            try
-            {
-                OpenLogin("관리자");
-                Assert.Null(OpenedForm<Main>());
-            }
-            finally
-            {
-                Harness.Query("ITAD", "UPDATE manager SET mng_pwd = @p0 WHERE mng_id = @p1", "1", "velvivio");
-                HideAll();
-            }
+            // The manager comes from the settings: with no row matching them nothing opens.
+            Assert.Empty(OpenLoginWith("MNGPWD", "2"));
+            Assert.Null(OpenedForm<Main>());
+
+            // A sign-in that fails is told, and nothing opens: here MSSQLIP names the MQTT
+            // broker's port, where no SQL Server answers.
+            Assert.Single(OpenLoginWith("MSSQLIP", "127.0.0.1,1883"));
+            Assert.Null(OpenedForm<Main>());
+            HideAll();
         }
 
         [Fact]
