@@ -46,6 +46,9 @@ namespace ITAD
             }
             else
             {
+                // saveBoard, saveDisk, saveRam, saveGpu, savePower, saveCase and the work label read
+                // the strPaletteLabel field, which another tab's lookup or a scan may have set since.
+                strPaletteLabel = s_palletlbl;
                 #region CPU
                 // Model boxes, count boxes and result groups are matched by position after sorting
                 // each by Name. The three containers must hold the same number of controls, with

@@ -292,6 +292,7 @@ namespace ITAD.Tests
             Assert.Equal(0L, Harness.Scalar("ITAD", "SELECT COUNT(*) FROM workorder WHERE palettelabel = @p0", strLabel));
 
             Harness.Click(frm, "btnMInquiry");
+            Harness.Click(frm, "btnInquiry"); // 자동스캔's 조회 of its own label in between
             Check(frm, "gBxMultiCat", "노트북");
             F<TextBox>(frm, "tBxMultiCpu1").Text = "mcpu";
             F<TextBox>(frm, "tBxMultiCpuCnt1").Text = "2";
