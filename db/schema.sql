@@ -11,7 +11,7 @@ CREATE TABLE manager (
     mng_pwd     nvarchar(100) NULL
 );
 
--- customers (ListCustomer, Login, ListCheckSpec.7); user_num is 'u' + yyyyMMdd + 3 digits
+-- customers (ListCustomer, Login, ListCheckSpec.MultiPartsAndPdf); user_num is 'u' + yyyyMMdd + 3 digits
 CREATE TABLE customer (
     user_num      nvarchar(50)  NULL,
     user_name     nvarchar(200) NULL,
