@@ -5,7 +5,7 @@ namespace ITAD
 {
 	public partial class ListCheckSpec : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart5()
+		private void InitializeAutoScanTab()
 		{
 			this.ComputerRadio1.Size = new System.Drawing.Size(68, 31);
 			this.ComputerRadio1.TabIndex = 12;
@@ -403,25 +403,25 @@ namespace ITAD
 			this.dgvBoard.AllowUserToAddRows = false;
 			this.dgvBoard.AllowUserToDeleteRows = false;
 			this.dgvBoard.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
-			DataGridViewCellStyle g = new DataGridViewCellStyle();
-			g.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-			g.BackColor = System.Drawing.SystemColors.Control;
-			g.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-			g.ForeColor = System.Drawing.SystemColors.WindowText;
-			g.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-			g.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-			g.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-			this.dgvBoard.ColumnHeadersDefaultCellStyle = g;
+			DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
+			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+			dataGridViewCellStyle1.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+			dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+			dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+			dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+			this.dgvBoard.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
 			this.dgvBoard.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			DataGridViewCellStyle i = new DataGridViewCellStyle();
-			i.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-			i.BackColor = System.Drawing.SystemColors.Window;
-			i.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-			i.ForeColor = System.Drawing.SystemColors.ControlText;
-			i.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-			i.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-			i.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-			this.dgvBoard.DefaultCellStyle = i;
+			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+			dataGridViewCellStyle2.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+			dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+			this.dgvBoard.DefaultCellStyle = dataGridViewCellStyle2;
 			this.dgvBoard.Location = new System.Drawing.Point(25, 621);
 			this.dgvBoard.Name = "dgvBoard";
 			this.dgvBoard.RowHeadersWidth = 20;
@@ -470,15 +470,15 @@ namespace ITAD
 			this.dbGridDisks.AllowUserToDeleteRows = false;
 			this.dbGridDisks.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
 			this.dbGridDisks.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			DataGridViewCellStyle r = new DataGridViewCellStyle();
-			r.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-			r.BackColor = System.Drawing.SystemColors.Window;
-			r.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-			r.ForeColor = System.Drawing.SystemColors.ControlText;
-			r.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-			r.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-			r.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-			this.dbGridDisks.DefaultCellStyle = r;
+			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+			dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+			dataGridViewCellStyle3.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+			dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+			dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+			dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+			this.dbGridDisks.DefaultCellStyle = dataGridViewCellStyle3;
 			this.dbGridDisks.Location = new System.Drawing.Point(25, 451);
 			this.dbGridDisks.Name = "dbGridDisks";
 			this.dbGridDisks.RowHeadersWidth = 20;

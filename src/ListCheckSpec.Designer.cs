@@ -16,8 +16,8 @@ namespace ITAD
     public partial class ListCheckSpec : Form
     {
         /// <summary>
-        /// Creates every control before configuring any; InitializeComponentPart2 through Part5
-        /// need these fields already assigned.
+        /// Creates every control before configuring any; InitializeMultiTab, InitializeMultiTabDiskBoardCpu,
+        /// InitializeManualTab and InitializeAutoScanTab need these fields already assigned.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1173,10 +1173,10 @@ namespace ITAD
             // label35
             // 
             label35.AutoSize = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeMultiTab();
+            InitializeMultiTabDiskBoardCpu();
+            InitializeManualTab();
+            InitializeAutoScanTab();
         }
     }
 }

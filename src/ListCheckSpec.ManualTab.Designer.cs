@@ -2,7 +2,7 @@ namespace ITAD
 {
     partial class ListCheckSpec
     {
-        private void InitializeComponentPart4()
+        private void InitializeManualTab()
         {
             // 
             // btnMDisk3

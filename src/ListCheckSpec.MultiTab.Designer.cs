@@ -5,7 +5,7 @@ namespace ITAD
         /// <summary>
         /// Lays out the multi-register tab; counts start at 1, first outcome preselected.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeMultiTab()
         {
             label35.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             label35.Location = new System.Drawing.Point(351, 33);

@@ -2,7 +2,7 @@ namespace ITAD
 {
     partial class ListCheckSpec
     {
-        private void InitializeComponentPart3()
+        private void InitializeMultiTabDiskBoardCpu()
         {
             radioButton100.Name = "radioButton100";
             radioButton100.Size = new System.Drawing.Size(53, 17);
