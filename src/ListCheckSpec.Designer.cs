@@ -481,7 +481,7 @@ namespace ITAD
             btnPrintLbl = new Button();
             label25 = new Label();
             tBxPltLbl1 = new TextBox();
-            btnSearchPlt1 = new TabControl();
+            tabControl1 = new TabControl();
             tabPage7.SuspendLayout();
             gBxCert.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(dGvDiskCert)).BeginInit();
@@ -579,7 +579,7 @@ namespace ITAD
             ((System.ComponentModel.ISupportInitialize)(dgvCpu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(dbGridRam)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(dbGridDisks)).BeginInit();
-            btnSearchPlt1.SuspendLayout();
+            tabControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabPage7

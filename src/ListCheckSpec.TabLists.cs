@@ -19,7 +19,7 @@ namespace ITAD
 		{
 			// The switch matches the visible tab caption, so a caption changed in the designer
 			// silently stops that tab's lists from loading. Cases that only break load nothing.
-			switch (this.btnSearchPlt1.SelectedTab.Text)
+			switch (this.tabControl1.SelectedTab.Text)
 			{
 				case "자동등록":
 					break;

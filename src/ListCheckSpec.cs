@@ -472,10 +472,10 @@ namespace ITAD {
         private Label label25;
         private TextBox tBxPltLbl1;
         /// <summary>
-        /// Despite its name, btnSearchPlt1 is the TabControl holding every tab page.
-        /// ListCheckSpec_Load and selectTabPage both change its SelectedTab.
+        /// The TabControl holding every tab page. ListCheckSpec_Load and selectTabPage both change its
+        /// SelectedTab.
         /// </summary>
-        private TabControl btnSearchPlt1;
+        private TabControl tabControl1;
         private DataGridView dGvDiskCert;
         private GroupBox gBxCert;
         private RadioButton radioButton105;
@@ -605,7 +605,7 @@ namespace ITAD {
             // just an exact role name. A null ROLE would throw here.
             if(strRole.Contains("사양") || Login.mng_id == "admin")
             {
-                btnSearchPlt1.SelectedTab = tabPage4;
+                tabControl1.SelectedTab = tabPage4;
             }
             // Runs after the tab choice above, whichever tab ended up selected.
             setLabelTab();
@@ -667,11 +667,11 @@ namespace ITAD {
         /// </summary>
         public void selectTabPage(string strTabName)
         {
-            foreach(TabPage page in btnSearchPlt1.TabPages)
+            foreach(TabPage page in tabControl1.TabPages)
             {
                 if(page.Text == strTabName)
                 {
-                    btnSearchPlt1.SelectedTab = page;
+                    tabControl1.SelectedTab = page;
                 }
             }
         }

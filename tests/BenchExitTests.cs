@@ -26,7 +26,7 @@ namespace ITAD.Tests
             other.Show();
             var frm = new ListCheckSpec();
             frm.Show();
-            Harness.Field<TabControl>(frm, "btnSearchPlt1").SelectedTab = Harness.Field<TabPage>(frm, strTab);
+            Harness.Field<TabControl>(frm, "tabControl1").SelectedTab = Harness.Field<TabPage>(frm, strTab);
 
             Harness.Click(frm, strButton);
 

@@ -19,7 +19,7 @@ namespace ITAD.Tests
             Harness.UseDb("ITAD");
             var frm = new ListCheckSpec();
             frm.Show();
-            var tabs = Harness.Field<TabControl>(frm, "btnSearchPlt1");
+            var tabs = Harness.Field<TabControl>(frm, "tabControl1");
             tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().Single(p => p.Text == strTab);
             Application.DoEvents();
             return frm;

@@ -24,7 +24,7 @@ namespace ITAD.Tests
         /// <summary>Selects a tab page as a user's click on its tab does; its loaders show errors as messages.</summary>
         static void OpenTab(ListCheckSpec frm, string strPage)
         {
-            Assert.Empty(Harness.Dialogs(() => Harness.Field<TabControl>(frm, "btnSearchPlt1").SelectedTab = Harness.Field<TabPage>(frm, strPage)));
+            Assert.Empty(Harness.Dialogs(() => Harness.Field<TabControl>(frm, "tabControl1").SelectedTab = Harness.Field<TabPage>(frm, strPage)));
         }
 
         static void Search(ListCheckSpec frm, DateTime day)

@@ -320,7 +320,7 @@ namespace ITAD.Tests
         {
             var frm = OpenBench();
             frm.selectTabPage("검사제외");
-            Assert.Equal("검사제외", Harness.Field<TabControl>(frm, "btnSearchPlt1").SelectedTab.Text);
+            Assert.Equal("검사제외", Harness.Field<TabControl>(frm, "tabControl1").SelectedTab.Text);
             frm.Close();
         }
 
