@@ -381,7 +381,7 @@ namespace ITAD
             btnBoard = new Button();
             btnAddDisk = new Button();
             btnDisk = new Button();
-            btnIncoming = new Button();
+            btnClose = new Button();
             lblCus = new Label();
             label3 = new Label();
             label2 = new Label();

@@ -426,7 +426,7 @@ namespace ITAD
             tabPage1.Controls.Add(btnBoard);
             tabPage1.Controls.Add(btnAddDisk);
             tabPage1.Controls.Add(btnDisk);
-            tabPage1.Controls.Add(btnIncoming);
+            tabPage1.Controls.Add(btnClose);
             tabPage1.Controls.Add(lblCus);
             tabPage1.Controls.Add(label3);
             tabPage1.Controls.Add(label2);
@@ -912,16 +912,16 @@ namespace ITAD
             btnDisk.UseVisualStyleBackColor = true;
             btnDisk.Click += new System.EventHandler(btnDisk_Click);
             // 
-            // btnIncoming
+            // btnClose
             // 
-            btnIncoming.Font = new System.Drawing.Font("굴림", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 129);
-            btnIncoming.Location = new System.Drawing.Point(1525, 837);
-            btnIncoming.Name = "btnIncoming";
-            btnIncoming.Size = new System.Drawing.Size(127, 54);
-            btnIncoming.TabIndex = 81;
-            btnIncoming.Text = "종료";
-            btnIncoming.UseVisualStyleBackColor = true;
-            btnIncoming.Click += new System.EventHandler(btnIncoming_Click);
+            btnClose.Font = new System.Drawing.Font("굴림", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 129);
+            btnClose.Location = new System.Drawing.Point(1525, 837);
+            btnClose.Name = "btnClose";
+            btnClose.Size = new System.Drawing.Size(127, 54);
+            btnClose.TabIndex = 81;
+            btnClose.Text = "종료";
+            btnClose.UseVisualStyleBackColor = true;
+            btnClose.Click += new System.EventHandler(btnClose_Click);
             // 
             // lblCus
             // 

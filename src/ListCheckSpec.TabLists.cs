@@ -741,7 +741,7 @@ namespace ITAD
 			}
 		}
 
-		private void btnIncoming_Click(object sender, EventArgs e)
+		private void btnClose_Click(object sender, EventArgs e)
 		{
 			// Application.Exit ends the whole application, not only this form.
 			Close();

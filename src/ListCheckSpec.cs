@@ -371,7 +371,7 @@ namespace ITAD {
         private Button btnBoard;
         private Button btnAddDisk;
         private Button btnDisk;
-        private Button btnIncoming;
+        private Button btnClose;
         private Label lblCus;
         private Label label3;
         private Label label2;

@@ -7,13 +7,13 @@ namespace ITAD.Tests
     public class BenchExitTests
     {
         /// <summary>
-        /// 종료 on the 자동스캔 (button2), 수동등록 (btnIncoming) and 멀티등록 (btnMClose) tabs closes
+        /// 종료 on the 자동스캔 (button2), 수동등록 (btnClose) and 멀티등록 (btnMClose) tabs closes
         /// every form and stops the message loop. The weighbridge windows other tests left are
         /// disposed first: closing one ends the whole process (its own test runs it apart).
         /// </summary>
         [Theory]
         [InlineData("tabPage4", "button2")]
-        [InlineData("tabPage1", "btnIncoming")]
+        [InlineData("tabPage1", "btnClose")]
         [InlineData("tabPage6", "btnMClose")]
         public void ExitButtonEndsTheProgram(string strTab, string strButton)
         {
