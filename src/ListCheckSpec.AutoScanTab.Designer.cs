@@ -494,7 +494,7 @@ namespace ITAD
 			this.btnInquiry.TabIndex = 129;
 			this.btnInquiry.Text = "조회";
 			this.btnInquiry.UseVisualStyleBackColor = false;
-			this.btnInquiry.Click += this.button3_Click;
+			this.btnInquiry.Click += this.btnInquiry_Click;
 			this.label7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(69)))), ((int)(((byte)(131)))), ((int)(((byte)(180)))));
 			this.label7.Font = new System.Drawing.Font("굴림", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
 			this.label7.ForeColor = System.Drawing.Color.Transparent;
@@ -586,7 +586,7 @@ namespace ITAD
 			this.tBxPltLbl1.TabIndex = 126;
 			this.tBxPltLbl1.Text = "1119001";
 			this.tBxPltLbl1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.tBxPltLbl1.Click += this.tBxPltLbl_Click;
+			this.tBxPltLbl1.Click += this.tBxPltLbl1_Click;
 			this.tabControl1.Controls.Add(this.tabPage4);
 			this.tabControl1.Controls.Add(this.tabPage1);
 			this.tabControl1.Controls.Add(this.tabPage6);

@@ -475,7 +475,7 @@ namespace ITAD
             CheckRadio(gBxRam4, GetRadioText(gBxRam3));
         }
 
-        private void tBxPaletteLabel_Click(object sender, EventArgs e)
+        private void tBxPltLbl2_Click(object sender, EventArgs e)
         {
             // Clicking the box clears it, so the next scanned or typed label replaces the old text
             // instead of joining it.
@@ -981,7 +981,7 @@ namespace ITAD
             objCmd.ExecuteNonQuery();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnInquiry_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1035,7 +1035,7 @@ namespace ITAD
             }
         }
 
-        private void tBxPltLbl_Click(object sender, EventArgs e)
+        private void tBxPltLbl1_Click(object sender, EventArgs e)
         {
             // Clicking the box clears it, so the next scanned or typed label starts from an empty
             // box.

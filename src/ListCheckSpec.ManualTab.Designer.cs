@@ -652,8 +652,8 @@ namespace ITAD
             tBxPltLbl2.Size = new System.Drawing.Size(259, 39);
             tBxPltLbl2.TabIndex = 99;
             tBxPltLbl2.Text = "스캔/입력 조회클릭";
-            tBxPltLbl2.Click += new System.EventHandler(tBxPaletteLabel_Click);
-            tBxPltLbl2.TextChanged += new System.EventHandler(tBxPaletteLabel_TextChanged);
+            tBxPltLbl2.Click += new System.EventHandler(tBxPltLbl2_Click);
+            tBxPltLbl2.TextChanged += new System.EventHandler(tBxPltLbl2_TextChanged);
             // 
             // gBxGpu1
             // 

@@ -488,7 +488,7 @@ namespace ITAD
 			dbgAllLabelDetail();
 		}
 
-		private void tBxPaletteLabel_TextChanged(object sender, EventArgs e)
+		private void tBxPltLbl2_TextChanged(object sender, EventArgs e)
 		{
 			btnSaveWorkOrder.Visible = true;
 			btnSaveWorkOrder.Enabled = true;
