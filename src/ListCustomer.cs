@@ -97,14 +97,13 @@ namespace ITAD
         {
 
 
-            string connectionString = "SELECT etc , etccount from planetc WHERE user_num = @user_num and regdate = @regdate";
+            string query = "SELECT etc , etccount from planetc WHERE user_num = @user_num and regdate = @regdate";
             DataSet ds = new DataSet();
-            using (SqlDataAdapter sda = new SqlDataAdapter(connectionString, Login.Conn))
+            using (SqlDataAdapter sda = new SqlDataAdapter(query, Login.Conn))
             {
                 sda.SelectCommand.Parameters.AddWithValue("@user_num", (object)strUser_num ?? DBNull.Value);
                 sda.SelectCommand.Parameters.AddWithValue("@regdate", (object)strRegdate ?? DBNull.Value);
                 sda.Fill(ds);
-                int iCnt = ds.Tables[0].Rows.Count;
                 DataTable dt = ds.Tables[0];
 
                 var rows = dt.Rows;
@@ -192,8 +191,6 @@ namespace ITAD
             string query1 = "SELECT user_num, user_name,  user_officer, user_phone, user_regdate from customer where user_delete <> 'Y' order by user_name asc;";
             SqlCommand cmd = new SqlCommand(query1, Login.Conn);
 
-            cmd = new SqlCommand(query1, Login.Conn);
-
             SqlDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
@@ -233,7 +230,6 @@ namespace ITAD
 
                 SqlCommand cmd = new SqlCommand(query1, Login.Conn);
 
-                cmd = new SqlCommand(query1, Login.Conn);
                 // A null name becomes an empty string, so the pattern is '%%' and every customer
                 // whose user_delete is 'N' is listed. That is why passing null or string.Empty
                 // after a save lists the same rows.
@@ -267,7 +263,6 @@ namespace ITAD
 
         private void gridCustomerList_Click(object sender, EventArgs e)
         {
-            string strData;
             int iSelectedrowindex = -1;
             #region gridCustomerList_Click 리스트클릭시
 
@@ -282,7 +277,6 @@ namespace ITAD
             if (iSelectedrowindex == -1)
                 return;
 
-            strData = gridCustomerList.Rows[iSelectedrowindex].Cells[0].FormattedValue.ToString();
             // Column 4 holds user_num, following the column order set in gridInit. Column 0 holds
             // the name.
             strUser_num = gridCustomerList.Rows[iSelectedrowindex].Cells[4].FormattedValue.ToString();
@@ -294,7 +288,6 @@ namespace ITAD
             string query1 = "SELECT user_name, user_business, user_zipcode, user_add, user_officer, user_phone, user_email, user_num, user_regdate from customer where user_num like @user_num ;";
             SqlCommand cmd = new SqlCommand(query1, Login.Conn);
 
-            cmd = new SqlCommand(query1, Login.Conn);
             cmd.Parameters.AddWithValue("@user_num", strUser_num);
 
             SqlDataReader reader = cmd.ExecuteReader();
@@ -302,15 +295,15 @@ namespace ITAD
             {
                 string[] row = { reader[0].ToString(), reader[1].ToString(), reader[2].ToString(), reader[3].ToString(), reader[4].ToString(), reader[5].ToString(), reader[6].ToString(), reader[7].ToString() };
 
-                strUser_name = row[0].ToString();
+                strUser_name = row[0];
                 txtUserName.Text = strUser_name;
-                txtBusiness.Text = row[1].ToString();
-                txtZipCode.Text = row[2].ToString();
-                txtAddress.Text = row[3].ToString();
-                txtOfficer .Text = row[4].ToString();
-                txtUserTel.Text = row[5].ToString();
-                txtUserEmail.Text =  row[6].ToString();
-                strUser_num = row[7].ToString();
+                txtBusiness.Text = row[1];
+                txtZipCode.Text = row[2];
+                txtAddress.Text = row[3];
+                txtOfficer.Text = row[4];
+                txtUserTel.Text = row[5];
+                txtUserEmail.Text = row[6];
+                strUser_num = row[7];
 
             }
             reader.Close();
@@ -343,7 +336,7 @@ namespace ITAD
                 // Whether this updates or inserts depends only on strUser_num, which the last grid
                 // click set and initData clears. A count of exactly 1 updates that row. Anything
                 // else inserts a new customer.
-                if (int.Parse(result.ToString()) == 1)
+                if (int.Parse(result) == 1)
                 {
                     query1 = "UPDATE customer SET user_name = @user_name, user_business = @user_business, user_zipcode = @user_zipcode, user_add = @user_add, user_officer = @user_officer, user_phone = @user_phone, user_email = @user_email where user_num = @user_num";
                 }
@@ -372,7 +365,7 @@ namespace ITAD
                 cmd2.Parameters.AddWithValue("@user_email", txtUserEmail.Text);
                 // Only the INSERT uses this value. It is stored as yyyy-MM-dd, which matches the
                 // 10-character cut the list makes when it shows dates.
-                cmd2.Parameters.AddWithValue("@user_regdate", DateTime.Now.AddDays(0).ToString("yyyy-MM-dd"));
+                cmd2.Parameters.AddWithValue("@user_regdate", DateTime.Now.ToString("yyyy-MM-dd"));
                 int iResult = cmd2.ExecuteNonQuery();
 
                 // The list is reloaded and the inputs are cleared only when exactly one row
@@ -436,7 +429,6 @@ namespace ITAD
             txtUserTel.Text = "";
             txtUserEmail.Text = "";
             txtOfficer.Text = "";
-            txtUserEmail.Text = "";
 
             txtSrchUserName.Focus();
         }
@@ -465,7 +457,7 @@ namespace ITAD
 
                 // Deletion is soft. The row stays in the table with user_delete = 'Y', so the
                 // searches that filter on user_delete no longer show it.
-                if (int.Parse(result.ToString()) == 1)
+                if (int.Parse(result) == 1)
                 {
                     query1 = "UPDATE customer SET user_delete = 'Y' where user_num = @user_num";
                 }
@@ -509,7 +501,7 @@ namespace ITAD
 
                 string query1 = string.Empty;
 
-                if (int.Parse(result.ToString()) == 1)
+                if (int.Parse(result) == 1)
                 {
                     query1 = "UPDATE customer SET user_name = @user_name, user_business = @user_business, user_zipcode = @user_zipcode, user_add = @user_add, user_officer = @user_officer, user_phone = @user_phone, user_email = @user_email where user_num = @user_num";
                 }
@@ -532,7 +524,7 @@ namespace ITAD
                 cmd2.Parameters.AddWithValue("@user_officer", txtOfficer.Text);
                 cmd2.Parameters.AddWithValue("@user_phone", txtUserTel.Text);
                 cmd2.Parameters.AddWithValue("@user_email", txtUserEmail.Text);
-                cmd2.Parameters.AddWithValue("@user_regdate", DateTime.Now.AddDays(0).ToString("yyyy-MM-dd"));
+                cmd2.Parameters.AddWithValue("@user_regdate", DateTime.Now.ToString("yyyy-MM-dd"));
                 int iResult = cmd2.ExecuteNonQuery();
 
                 if (iResult == 1)

@@ -95,8 +95,8 @@ namespace ITAD
                 string query = "select * from manager where mng_id = @mng_id and mng_pwd = @mng_pwd";
 
                 SqlCommand cmd = new SqlCommand(query, Conn);
-                cmd.Parameters.AddWithValue("@mng_id", (object)login_id ?? string.Empty);
-                cmd.Parameters.AddWithValue("@mng_pwd", (object)login_pw ?? string.Empty);
+                cmd.Parameters.AddWithValue("@mng_id", login_id ?? string.Empty);
+                cmd.Parameters.AddWithValue("@mng_pwd", login_pw ?? string.Empty);
                 SqlDataReader rd = cmd.ExecuteReader();
 
                 // If no manager matches, the form stays open with no screen opened and no message
@@ -159,8 +159,8 @@ namespace ITAD
         {
             bPwUpdate = false;
 
-            Register login = new Register();
-            login.ShowDialog();
+            Register frm = new Register();
+            frm.ShowDialog();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -229,26 +229,26 @@ namespace ITAD
 
         private void btnWCusCreate_Click(object sender, EventArgs e)
         {
-            string gCustomer = txtChungjuCust.Text;
+            string strCustomer = txtChungjuCust.Text;
 
-            if (string.IsNullOrWhiteSpace(gCustomer))
+            if (string.IsNullOrWhiteSpace(strCustomer))
             {
                 return;
             }
 
             string strQuery = "SELECT COUNT(*) From TB_Customer WHERE customer = @customer ";
-            SqlCommand commend = new SqlCommand(strQuery, Conn);
-            commend.Parameters.AddWithValue("@customer", gCustomer);
-            string cnt = commend.ExecuteScalar().ToString();
+            SqlCommand cmd = new SqlCommand(strQuery, Conn);
+            cmd.Parameters.AddWithValue("@customer", strCustomer);
+            string cnt = cmd.ExecuteScalar().ToString();
 
             // Adds the supplier only when no TB_Customer row has this exact name, always with
             // gubun 매입처. An existing name returns without a message.
-            if (int.Parse(cnt.ToString()) == 0)
+            if (int.Parse(cnt) == 0)
             {
                 strQuery = "INSERT INTO TB_Customer(customer, gubun) VALUES(@customer, '매입처');";
-                commend = new SqlCommand(strQuery, Conn);
-                commend.Parameters.AddWithValue("@customer", gCustomer);
-                commend.ExecuteNonQuery();
+                cmd = new SqlCommand(strQuery, Conn);
+                cmd.Parameters.AddWithValue("@customer", strCustomer);
+                cmd.ExecuteNonQuery();
             }
 
         }
@@ -287,18 +287,18 @@ namespace ITAD
 
             while (rd.Read())
             {
-                string Empno_Date = DateTime.Now.ToString("yyyyMMdd");
+                string strDate = DateTime.Now.ToString("yyyyMMdd");
                 // The next id is today's count plus one, padded to three digits: with 4 matches on
                 // 2024-01-05 this gives "u20240105_005". Past 999 the suffix grows to four digits.
-                string Empno_Rand = (Convert.ToInt32(rd[0]) + 1).ToString().PadLeft(3, '0');
-                strCustomerId = "u" + Empno_Date + "_" + Empno_Rand;
+                string strSeq = (Convert.ToInt32(rd[0]) + 1).ToString().PadLeft(3, '0');
+                strCustomerId = "u" + strDate + "_" + strSeq;
             }
             rd.Close();
         }
 
         private void btnAddCust_Click(object sender, EventArgs e)
         {
-            string gCustomer = string.Empty;
+            string strCustomer = string.Empty;
 
             if (txtbpCust.Text == "")
             {
@@ -308,26 +308,24 @@ namespace ITAD
             }
             else
             {
-                gCustomer = txtbpCust.Text;
+                strCustomer = txtbpCust.Text;
             }
 
 
             string strQuery = "SELECT COUNT(*) From customer WHERE user_name = @user_name ";
             string cnt;
-            using (SqlCommand commend = new SqlCommand(strQuery, Conn))
+            using (SqlCommand cmd = new SqlCommand(strQuery, Conn))
             {
-                commend.Parameters.AddWithValue("@user_name", gCustomer);
-                cnt = commend.ExecuteScalar().ToString();
+                cmd.Parameters.AddWithValue("@user_name", strCustomer);
+                cnt = cmd.ExecuteScalar().ToString();
 
                 // A duplicate name ends the method before any id is generated or row inserted.
-                if (int.Parse(cnt.ToString()) > 0)
+                if (int.Parse(cnt) > 0)
                 {
-                    MessageBox.Show(gCustomer + "(은/는) 이미 등록된 고객입니다. ");
+                    MessageBox.Show(strCustomer + "(은/는) 이미 등록된 고객입니다. ");
                     return;
                 }
             }
-
-            strQuery = string.Empty;
 
             // Must run before the insert because it fills strCustomerId, which becomes @user_num.
             // If no row is read, strCustomerId keeps its previous value.
@@ -342,19 +340,18 @@ namespace ITAD
                 "@user_num, @user_name, @user_business, @user_zipcode, @user_add, @user_officer, @user_phone, @user_email, 'N', @user_regdate);";
             //0, 업체명, 사업자번호, 우편번호, 주소, 대표자명, 연락처, 이메일, 삭제여부, 등록일
 
-            SqlCommand commend1 = new SqlCommand(strQuery, Conn);
-            commend1.Parameters.AddWithValue("@user_num", strCustomerId);
-            commend1.Parameters.AddWithValue("@user_name", gCustomer);
-            commend1.Parameters.AddWithValue("@user_business", sBusiness);
-            commend1.Parameters.AddWithValue("@user_zipcode", sZipCode);
-            commend1.Parameters.AddWithValue("@user_add", sAddress);
-            commend1.Parameters.AddWithValue("@user_officer", sOfficer);
-            commend1.Parameters.AddWithValue("@user_phone", sPhone);
-            commend1.Parameters.AddWithValue("@user_email", sEmail);
+            SqlCommand cmd2 = new SqlCommand(strQuery, Conn);
+            cmd2.Parameters.AddWithValue("@user_num", strCustomerId);
+            cmd2.Parameters.AddWithValue("@user_name", strCustomer);
+            cmd2.Parameters.AddWithValue("@user_business", sBusiness);
+            cmd2.Parameters.AddWithValue("@user_zipcode", sZipCode);
+            cmd2.Parameters.AddWithValue("@user_add", sAddress);
+            cmd2.Parameters.AddWithValue("@user_officer", sOfficer);
+            cmd2.Parameters.AddWithValue("@user_phone", sPhone);
+            cmd2.Parameters.AddWithValue("@user_email", sEmail);
             // Stores only the date part, as yyyy-MM-dd.
-            commend1.Parameters.AddWithValue("@user_regdate", DateTime.Now.AddDays(0).ToString("yyyy-MM-dd"));
-            int result = commend1.ExecuteNonQuery();
-            if (result == 1) { }
+            cmd2.Parameters.AddWithValue("@user_regdate", DateTime.Now.ToString("yyyy-MM-dd"));
+            cmd2.ExecuteNonQuery();
         }
 
         private void btnSelWCus_Click(object sender, EventArgs e)
@@ -368,17 +365,15 @@ namespace ITAD
 
         private void btnUploadWeigh_Click(object sender, EventArgs e)
         {
-            string gCustomer = txtbpCust.Text;
+            string strCustomer = txtbpCust.Text;
             // The upload time is taken when the button is pressed, before the file dialog opens,
             // and is stored as text with seconds.
-            string sDate = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd HH:mm:ss");
+            string sDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             //파일 탐색기 실행
             OpenFileDialog openFile = new OpenFileDialog();
             if (openFile.ShowDialog() == DialogResult.OK)
             {
-                string sPdf = Path.GetFileNameWithoutExtension(openFile.FileName);
-
                 string strQuery = "insert into pdf (customer, pdf, date) values(@customer, @pdf, @date);";
                 FileStream fs = File.OpenRead(openFile.FileName);  //파일 읽기
                 byte[] file = new byte[fs.Length];  //바이트 변환
@@ -387,14 +382,14 @@ namespace ITAD
                 fs.Read(file, 0, (int)fs.Length);
                 fs.Close();
 
-                SqlCommand commend = new SqlCommand(strQuery, Conn);
-                commend.Parameters.AddWithValue("@customer", gCustomer);
-                commend.Parameters.AddWithValue("@date", sDate);
+                SqlCommand cmd = new SqlCommand(strQuery, Conn);
+                cmd.Parameters.AddWithValue("@customer", strCustomer);
+                cmd.Parameters.AddWithValue("@date", sDate);
                 // The byte array is sent as a binary parameter. The customer name is whatever the
                 // text box holds, including empty.
-                commend.Parameters.AddWithValue("@pdf", file);
+                cmd.Parameters.AddWithValue("@pdf", file);
 
-                commend.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 MessageBox.Show("부평 ITAD 계근증이 업로드되었습니다 !!!");
                 // Clears and rebuilds the grid so the new upload shows at the top of the
                 // date-descending list.
@@ -433,7 +428,6 @@ namespace ITAD
             string sqlQuery = "SELECT date, customer FROM pdf ORDER BY date DESC";
 
             SqlCommand cmd = new SqlCommand(sqlQuery, Conn);
-            cmd = new SqlCommand(sqlQuery, Conn);
             SqlDataReader rd = cmd.ExecuteReader();
             while (rd.Read())
             {
@@ -475,7 +469,6 @@ namespace ITAD
             string sqlQuery = "SELECT date, customer FROM TB_PDF ORDER BY date DESC";
 
             SqlCommand cmd = new SqlCommand(sqlQuery, Conn);
-            cmd = new SqlCommand(sqlQuery, Conn);
             SqlDataReader rd = cmd.ExecuteReader();
             while (rd.Read())
             {
@@ -490,15 +483,13 @@ namespace ITAD
         }
         private void btnUploadWCert_Click(object sender, EventArgs e)
         {
-            string gCustomer = txtChungjuCust.Text;
-            string sDate = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd HH:mm:ss");
+            string strCustomer = txtChungjuCust.Text;
+            string sDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             //파일 탐색기 실행
             OpenFileDialog openFile = new OpenFileDialog();
             if (openFile.ShowDialog() == DialogResult.OK)
             {
-                string sPdf = Path.GetFileNameWithoutExtension(openFile.FileName);
-
                 // Same flow as the 부평 upload, but the row goes to TB_PDF with the 충주 customer box
                 // as its name.
                 string strQuery = "insert into TB_PDF (customer, pdf, date) values(@customer, @pdf, @date);";
@@ -507,12 +498,12 @@ namespace ITAD
                 fs.Read(file, 0, (int)fs.Length);
                 fs.Close();
 
-                SqlCommand commend = new SqlCommand(strQuery, Conn);
-                commend.Parameters.AddWithValue("@customer", gCustomer);
-                commend.Parameters.AddWithValue("@date", sDate);
-                commend.Parameters.AddWithValue("@pdf", file);
+                SqlCommand cmd = new SqlCommand(strQuery, Conn);
+                cmd.Parameters.AddWithValue("@customer", strCustomer);
+                cmd.Parameters.AddWithValue("@date", sDate);
+                cmd.Parameters.AddWithValue("@pdf", file);
 
-                commend.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 MessageBox.Show("충주 계근증이 업로드되었습니다 !!!");
                 InitCJList();
                 loadCJList();
