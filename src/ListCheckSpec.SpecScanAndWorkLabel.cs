@@ -27,7 +27,6 @@ namespace ITAD
 
             {
                 DateTime dt = System.DateTime.Now;
-                dt = dt.AddDays(0);
                 scandate = dt.ToString("yyyy-MM-dd HH:mm:ss");
                 strQueryPltLbl1 = "UPDATE palettelabel SET scanneddate = @scanneddate WHERE label = @label";
                 objSqlCmd_plt1 = new SqlCommand(strQueryPltLbl1, Login.Conn);
@@ -38,28 +37,25 @@ namespace ITAD
 
                 config.Load();
                 string query = string.Empty;
-                string strPubTopic = string.Empty;
                 // config is reloaded on every scan. With PLTLBL "ALL", every mypc row gets this
                 // pallet. Otherwise only the row for this PC's topic does.
                 if (config.instance.PLTLBL == "ALL")
                 {
                     query = "UPDATE mypc SET palettelabel = @palettelabel";
-                    strPubTopic = "ALL";
                 }
                 else
                 {
                     query = "UPDATE mypc SET palettelabel = @palettelabel WHERE pubtopic = @pubtopic";
-                    strPubTopic = List.gStrPubTopic;
                 }
 
                 SqlCommand objSqlCmd = new SqlCommand(query, Login.Conn);
                 objSqlCmd.Parameters.AddWithValue("@palettelabel", strScannedLabel);
-                objSqlCmd.Parameters.AddWithValue("@pubtopic", (object)List.gStrPubTopic ?? string.Empty);
+                objSqlCmd.Parameters.AddWithValue("@pubtopic", List.gStrPubTopic ?? string.Empty);
                 objSqlCmd.ExecuteNonQuery();
             }
 
-            // This is set before the search handler runs, so the handler sees the new label and
-            // not the previous one. The handler must accept null sender and args.
+            // btnSearchPlt_Click sets strPaletteLabel itself from tBxPltLbl2. It must accept null
+            // sender and args.
             strPaletteLabel = strScannedLabel;
 
             btnSearchPlt_Click(null, null);
@@ -102,7 +98,6 @@ namespace ITAD
         private string GetRadioText(GroupBox gBx)
         {
             string strSel = string.Empty;
-            string gBx_text = gBx.Text.ToString();
             if (gBx.Controls.OfType<RadioButton>().FirstOrDefault(r => r.Checked == true) == null)
             {
                 return strSel;
@@ -178,7 +173,6 @@ namespace ITAD
             string query = string.Empty;
 
             DateTime dt = System.DateTime.Now;
-            dt = dt.AddDays(0);
             string scandate = dt.ToString("yyyy-MM-dd HH:mm:ss");
             string toDay = scandate.Substring(0, 10);
             System.Windows.Forms.PrintDialog dialog = new System.Windows.Forms.PrintDialog();
@@ -218,7 +212,7 @@ namespace ITAD
                         // This is the first label of the day: yyyyMMdd followed by "0001" gives 12
                         // digits. Later labels add 1 to the whole number, so …0001 becomes …0002.
                         // Past 9999 in one day, the carry runs into the date digits.
-                        strCnt = scandate.Substring(0, 10).Replace("-", "") + 1.ToString("0000");
+                        strCnt = toDay.Replace("-", "") + "0001";
                     }
                     else if (intCounts != 0)
                     {
@@ -239,13 +233,13 @@ namespace ITAD
                     SqlCommand objSqlCmd2 = new SqlCommand(query1, Login.Conn);
                     objSqlCmd2.Transaction = transaction;
                     objSqlCmd2.Parameters.AddWithValue("@labelno", strCnt);
-                    objSqlCmd2.Parameters.AddWithValue("@user_name", (object)strUserName ?? string.Empty);
-                    objSqlCmd2.Parameters.AddWithValue("@product", (object)strCmptCat ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@user_name", strUserName ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@product", strCmptCat ?? string.Empty);
                     objSqlCmd2.Parameters.AddWithValue("@savedate", scandate);
-                    objSqlCmd2.Parameters.AddWithValue("@itad", (object)strErasureProcess ?? string.Empty);
-                    objSqlCmd2.Parameters.AddWithValue("@user_num", (object)strUserNum ?? string.Empty);
-                    objSqlCmd2.Parameters.AddWithValue("@regdate", (object)strCheckTime ?? string.Empty);
-                    objSqlCmd2.Parameters.AddWithValue("@palettelabel", (object)strPaletteLabel ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@itad", strErasureProcess ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@user_num", strUserNum ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@regdate", strCheckTime ?? string.Empty);
+                    objSqlCmd2.Parameters.AddWithValue("@palettelabel", strPaletteLabel ?? string.Empty);
                     objSqlCmd2.Parameters.AddWithValue("@zpl", label);
                     objSqlCmd2.ExecuteNonQuery();
 
@@ -254,10 +248,10 @@ namespace ITAD
                     SqlCommand objSqlCmd3 = new SqlCommand(query2, Login.Conn);
                     objSqlCmd3.Transaction = transaction;
                     objSqlCmd3.Parameters.AddWithValue("@speclabel", strCnt);
-                    objSqlCmd3.Parameters.AddWithValue("@user_num", (object)strUserNum ?? string.Empty);
+                    objSqlCmd3.Parameters.AddWithValue("@user_num", strUserNum ?? string.Empty);
                     objSqlCmd3.Parameters.AddWithValue("@worklabel", strCnt);
-                    objSqlCmd3.Parameters.AddWithValue("@regdate", (object)strCheckTime ?? string.Empty);
-                    objSqlCmd3.Parameters.AddWithValue("@category", (object)strCmptCat ?? string.Empty);
+                    objSqlCmd3.Parameters.AddWithValue("@regdate", strCheckTime ?? string.Empty);
+                    objSqlCmd3.Parameters.AddWithValue("@category", strCmptCat ?? string.Empty);
                     res = objSqlCmd3.ExecuteNonQuery();
 
                     // MYPC is only tagged when at least one spec row matched this check time and
@@ -271,7 +265,7 @@ namespace ITAD
                         objSqlCmd3 = new SqlCommand(query2, Login.Conn);
                         objSqlCmd3.Transaction = transaction;
                         objSqlCmd3.Parameters.AddWithValue("@worklabel", strCnt);
-                        objSqlCmd3.Parameters.AddWithValue("@subtopic", (object)List.gStrPubTopic ?? string.Empty);
+                        objSqlCmd3.Parameters.AddWithValue("@subtopic", List.gStrPubTopic ?? string.Empty);
                         objSqlCmd3.ExecuteNonQuery();
                     }
 
@@ -279,10 +273,10 @@ namespace ITAD
                     query = "UPDATE workorder SET checkprint = 'Y' , user_num = @user_num , worklabel = @worklabel  where regdate = @regdate ";
                     objSqlCmd = new SqlCommand(query, Login.Conn);
                     objSqlCmd.Transaction = transaction;
-                    objSqlCmd.Parameters.AddWithValue("@user_num", (object)strUserNum ?? string.Empty);
+                    objSqlCmd.Parameters.AddWithValue("@user_num", strUserNum ?? string.Empty);
                     objSqlCmd.Parameters.AddWithValue("@worklabel", strCnt);
-                    objSqlCmd.Parameters.AddWithValue("@regdate", (object)strCheckTime ?? string.Empty);
-                    int int_res2 = objSqlCmd.ExecuteNonQuery();
+                    objSqlCmd.Parameters.AddWithValue("@regdate", strCheckTime ?? string.Empty);
+                    objSqlCmd.ExecuteNonQuery();
                 }
 
                 btnSaveWorkOrder.Enabled = true;
@@ -304,8 +298,7 @@ namespace ITAD
             // A foreach leaves the index of the last selected row, or -1 when nothing is selected.
             int nSelectRow = -1;
 
-            DataGridViewSelectedRowCollection Rows = dbGridLabel.SelectedRows;
-            foreach (DataGridViewRow r in Rows)
+            foreach (DataGridViewRow r in dbGridLabel.SelectedRows)
             {
                 nSelectRow = r.Index;
             }
@@ -319,7 +312,6 @@ namespace ITAD
             string strSpeclabel = dbGridLabel.Rows[nSelectRow].Cells[1].FormattedValue.ToString();
             query = "SELECT user_name '고객', category '카테고리', product '제품분류', maker '제조사', model '모델', size '용량', dataerase '데이터삭제', workorder '처리', regdate FROM SPEC WHERE speclabel = @speclabel ORDER BY product ASC";
             SqlCommand objSqlCmd = new SqlCommand(query, Login.Conn);
-            objSqlCmd = new SqlCommand(query, Login.Conn);
             objSqlCmd.Parameters.AddWithValue("@speclabel", strSpeclabel);
             SqlDataReader objSqlRdr = objSqlCmd.ExecuteReader();
             while (objSqlRdr.Read())
@@ -341,8 +333,7 @@ namespace ITAD
             string user_num = string.Empty;
 
             int nSelectRow = -1;
-            DataGridViewSelectedRowCollection Rows = dbgridChecked.SelectedRows;
-            foreach (DataGridViewRow r in Rows)
+            foreach (DataGridViewRow r in dbgridChecked.SelectedRows)
             {
                 nSelectRow = r.Index;
             }
@@ -354,7 +345,6 @@ namespace ITAD
             string query = string.Empty;
             query = "SELECT user_name '고객', category '카테고리', product '제품분류', maker '제조사', model '모델', size '용량', dataerase '데이터삭제', workorder '처리', regdate FROM SPEC WHERE user_num = @user_num ORDER BY regdate DESC, seq ASC";
             SqlCommand objSqlCmd = new SqlCommand(query, Login.Conn);
-            objSqlCmd = new SqlCommand(query, Login.Conn);
             objSqlCmd.Parameters.AddWithValue("@user_num", user_num);
             SqlDataReader objSqlRdr = objSqlCmd.ExecuteReader();
             while (objSqlRdr.Read())
@@ -510,7 +500,7 @@ namespace ITAD
             // If several rows match, the last one read wins.
             string query = "SELECT palettelabel from mypc WHERE pubtopic = @pubtopic";
             SqlCommand objSqlCmd = new SqlCommand(query, Login.Conn);
-            objSqlCmd.Parameters.AddWithValue("@pubtopic", (object)List.gStrSubTopic ?? string.Empty);
+            objSqlCmd.Parameters.AddWithValue("@pubtopic", List.gStrSubTopic ?? string.Empty);
             SqlDataReader objSqlRdr = objSqlCmd.ExecuteReader();
             while (objSqlRdr.Read())
             {
@@ -529,13 +519,12 @@ namespace ITAD
             {
                 query = "SELECT user_name, user_num from palettelabel WHERE label = @label";
                 objSqlCmd = new SqlCommand(query, Login.Conn);
-                objSqlCmd.Parameters.AddWithValue("@label", (object)strPaletteLabel ?? string.Empty);
+                objSqlCmd.Parameters.AddWithValue("@label", strPaletteLabel ?? string.Empty);
                 objSqlRdr = objSqlCmd.ExecuteReader();
                 // The last matching pallet row sets the customer name and number used by later
                 // saves and labels.
                 while (objSqlRdr.Read())
                 {
-                    string[] row = { objSqlRdr[0].ToString(), objSqlRdr[1].ToString() };
                     strUserName = objSqlRdr[0].ToString();
                     strUserNum = objSqlRdr[1].ToString();
                 }
@@ -572,7 +561,7 @@ namespace ITAD
                 // followed by no digits makes int.Parse throw.
                 if (strCPUModel.Contains("-") && !strCpuCompany.Contains("AMD"))
                 {
-                    strSpeed = strCPUModel.Split('-')[1].Split(' ')[0].ToString();
+                    strSpeed = strCPUModel.Split('-')[1].Split(' ')[0];
                     onlyNumber = Regex.Replace(strSpeed, "[^0-9]", "");
                     int_onlyNumber = int.Parse(onlyNumber);
 
@@ -590,7 +579,7 @@ namespace ITAD
                 // 재사용 가능 만들기
                 if (strCPUModel.Contains("-") && !string.IsNullOrWhiteSpace(strCpuCompany) && !strCpuCompany.Contains("AMD"))
                 {
-                    strSpeed = strCPUModel.Split('-')[1].Split(' ')[0].ToString();
+                    strSpeed = strCPUModel.Split('-')[1].Split(' ')[0];
                     onlyNumber = Regex.Replace(strSpeed, "[^0-9]", "");
                     int_onlyNumber = int.Parse(onlyNumber);
 
@@ -657,7 +646,7 @@ namespace ITAD
                 dgvBoard.Rows[intrvl].Cells[1].Value = strBoardModel.Trim();
                 dgvBoard.Rows[intrvl].Cells[2].Value = strBoardSerial;
                 dgvBoard.Rows[intrvl].Cells[3].Value = "N/A";  // alias
-                string Boarddelete = string.Empty;
+                string strStoredProcess = string.Empty;
                 DataGridViewComboBoxCell cmbBox3 = new DataGridViewComboBoxCell();
                 cmbBox3.DisplayStyle = DataGridViewComboBoxDisplayStyle.ComboBox;
                 cmbBox3.Items.Add("재이용");
@@ -677,10 +666,10 @@ namespace ITAD
                     {
                         if (!string.IsNullOrWhiteSpace(objSqlRdr["workorder"].ToString())) // 작업확인 PC 이력에서 확인
                         {
-                            Boarddelete = objSqlRdr["workorder"].ToString();
+                            strStoredProcess = objSqlRdr["workorder"].ToString();
                             // The stored workorder becomes the combo value. It must be one of the
                             // three items, or the grid raises DataError when drawing the cell.
-                            cmbBox3.Value = Boarddelete;
+                            cmbBox3.Value = strStoredProcess;
                             dgvBoard.Rows[intrvl].Cells[3].Value = objSqlRdr["boardalias"];
                             break;
                         }
@@ -822,8 +811,8 @@ namespace ITAD
                         {
                             if (!string.IsNullOrWhiteSpace(objSqlRdr["workorder"].ToString()))
                             {
-                                Boarddelete = objSqlRdr["workorder"].ToString();
-                                cmbBox5.Value = Boarddelete;
+                                strStoredProcess = objSqlRdr["workorder"].ToString();
+                                cmbBox5.Value = strStoredProcess;
                                 break;
                             }
 

@@ -184,7 +184,8 @@ namespace ITAD
 			this.dbGridLabelDetail.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
 			// Manufacturer and capacity stay in the grid but hidden, so column positions 0 to 8 do
-			// not shift. ExportToExcel walks every column, hidden ones included.
+			// not shift. The Excel button's export (ExcelExport.Datagridview_ExcelExport) writes
+			// every column, hidden ones included.
 			this.dbGridLabelDetail.Columns[3].Visible = false;
 			this.dbGridLabelDetail.Columns[5].Visible = false;
 
@@ -210,7 +211,6 @@ namespace ITAD
 
 			string strQuery = "SELECT cdate, customer FROM diskpdf WHERE customer = @customer AND date = @date ";
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
 			// A null argument is sent as DBNull, and under default settings "= NULL" never
 			// matches, so nothing is listed.
 			cmd.Parameters.AddWithValue("@customer", (object)customer ?? DBNull.Value);
@@ -219,8 +219,7 @@ namespace ITAD
 			while (read.Read())
 			{
 				string[] row = { read[0].ToString() };
-				var rowadd = this.dGvDiskCert.Rows;
-				rowadd.Add(row);
+				this.dGvDiskCert.Rows.Add(row);
 			}
 			read.Close();
 		}//void
@@ -232,13 +231,11 @@ namespace ITAD
 			// switch does.
 			string strQuery = "SELECT date, customer FROM pdf ORDER BY date DESC";
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
 			SqlDataReader read = cmd.ExecuteReader();
 			while (read.Read())
 			{
 				string[] row = { read[0].ToString(), read[1].ToString() };
-				var rowadd = this.dGvWeightCert.Rows;
-				rowadd.Add(row);
+				this.dGvWeightCert.Rows.Add(row);
 			}
 
 			// Rows come newest first, so the most recent certificate ends up selected.
@@ -257,13 +254,11 @@ namespace ITAD
 			// visit.
 			string strQuery = "SELECT serial FROM skipdevices";
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
 			SqlDataReader read = cmd.ExecuteReader();
 			while (read.Read())
 			{
 				string[] row = { read[0].ToString() };
-				var rowadd = this.dGvExceptDisks.Rows;
-				rowadd.Add(row);
+				this.dGvExceptDisks.Rows.Add(row);
 			}
 			read.Close();
 		}//void
@@ -284,14 +279,12 @@ namespace ITAD
 			strCat = dGvProductCat.Rows[selectedrow].Cells[0].FormattedValue.ToString();
 			string strQuery = "SELECT gubun '분류', name '모델', process '처리' FROM MODEL WHERE gubun = @gubun ORDER BY name ASC";
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
 			cmd.Parameters.AddWithValue("@gubun", strCat);
 			SqlDataReader read = cmd.ExecuteReader();
 			while (read.Read())
 			{
 				string[] row = { read[0].ToString(), read[1].ToString(), read[2].ToString() };
-				var rowadd = this.dGvProducts.Rows;
-				rowadd.Add(row);
+				this.dGvProducts.Rows.Add(row);
 			}
 
 			read.Close();
@@ -313,13 +306,11 @@ namespace ITAD
 
 				string query = "SELECT DISTINCT gubun from model ORDER BY gubun DESC; ";
 				SqlCommand cmd = new SqlCommand(query, Login.Conn);
-				cmd = new SqlCommand(query, Login.Conn);
 				SqlDataReader read = cmd.ExecuteReader();
 				while (read.Read())
 				{
 					string[] row = { read[0].ToString() };
-					var rowadd = this.dGvProductCat.Rows;
-					rowadd.Add(row);
+					this.dGvProductCat.Rows.Add(row);
 				}
 				read.Close();
 
@@ -423,7 +414,6 @@ namespace ITAD
 					query = "SELECT DISTINCT top 1 regdate, user_name, user_num from workorder  where regdate between @startDate AND @endDate order by regdate desc; ";
 				}
 				SqlCommand cmd = new SqlCommand(query, Login.Conn);
-				cmd = new SqlCommand(query, Login.Conn);
 				if (!string.IsNullOrWhiteSpace(strStartDate))
 				{
 					cmd.Parameters.AddWithValue("@startDate", strStartDate);
@@ -437,8 +427,7 @@ namespace ITAD
 					// seconds drop. A null regdate gives an empty string and throws, which the
 					// catch below reports.
 					string[] row = { read[0].ToString().Substring(0, 16), read[1].ToString(), read[2].ToString() };
-					var rowadd = this.dbgridChecked.Rows;
-					rowadd.Add(row);
+					this.dbgridChecked.Rows.Add(row);
 				}
 				read.Close();
 
@@ -455,7 +444,7 @@ namespace ITAD
 
 			this.InitWorkLabelList();
 
-			string strUserNum = string.Empty;
+			string strRowUserNum = string.Empty;
 			int selectedrow = -1;
 			// Only the last row in SelectedRows is kept. With no selection the handler stops after
 			// the label grid has already been cleared.
@@ -468,11 +457,10 @@ namespace ITAD
 
 			// The hidden third column carries user_num, the only key used to find this inspector's
 			// SPEC rows.
-			strUserNum = dbgridChecked.Rows[selectedrow].Cells[2].FormattedValue.ToString();
+			strRowUserNum = dbgridChecked.Rows[selectedrow].Cells[2].FormattedValue.ToString();
 			string strQuery = "SELECT DISTINCT speclabel, palettelabel, regdate, dissemblydate, user_num FROM SPEC WHERE user_num = @userNum ORDER BY regdate DESC";
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd.Parameters.AddWithValue("@userNum", strUserNum);
+			cmd.Parameters.AddWithValue("@userNum", strRowUserNum);
 			SqlDataReader read = cmd.ExecuteReader();
 			while (read.Read())
 			{
@@ -480,8 +468,7 @@ namespace ITAD
 				// speclabel second. This handler has no try block, so a short regdate or a closed
 				// connection throws out of the click.
 				string[] row = { read[1].ToString(), read[0].ToString(), read[2].ToString().Substring(0, 16), read[3].ToString(), read[4].ToString() };
-				var rowadd = this.dbGridLabel.Rows;
-				rowadd.Add(row);
+				this.dbGridLabel.Rows.Add(row);
 			}
 			read.Close();
 
@@ -504,7 +491,6 @@ namespace ITAD
 			string strQuery = "SELECT user_name, user_business, user_zipcode, user_add, user_officer, user_phone, user_email, user_regdate from customer where user_name like @customer ;";
 			// The caller supplies any LIKE wildcards, and the value is used as given.
 			SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
-			cmd = new SqlCommand(strQuery, Login.Conn);
 			cmd.Parameters.AddWithValue("@customer", (object)strCustomer ?? DBNull.Value);
 			SqlDataReader read = cmd.ExecuteReader();
 			while (read.Read())
@@ -515,9 +501,9 @@ namespace ITAD
 		}
 		private void button1_Click(object sender, EventArgs e)
 		{
-			var printDoc = new PrintDialog();
+			var printDialog = new PrintDialog();
 			// A fresh PrinterSettings names the default printer. The dialog itself is never shown.
-			printDoc.PrinterSettings = new System.Drawing.Printing.PrinterSettings();
+			printDialog.PrinterSettings = new System.Drawing.Printing.PrinterSettings();
 
 			// ZPL: ^XA opens and ^XZ closes the label. ^BY2,3,140 sets a 2-dot module, a ratio of
 			// 3 and a 140-dot height for the Code 128 (^BC) barcode placed at 10,50 with data
@@ -530,7 +516,7 @@ namespace ITAD
 
 			try
 			{
-				RawPrinterHelper.SendStringToPrinter(printDoc.PrinterSettings.PrinterName, ZPLCommands);
+				RawPrinterHelper.SendStringToPrinter(printDialog.PrinterSettings.PrinterName, ZPLCommands);
 			}
 			catch (Exception ex)
 			{
@@ -591,13 +577,12 @@ namespace ITAD
 				// The stored label is "B", then the current four-digit year, then the typed text.
 				// Typing 00123 looks up B + year + 00123, so labels carrying another year's prefix
 				// are not found from here.
-				string gStrPaletteLabel = "B" + DateTime.Now.ToString("yyyy") + this.tBxPltLbl2.Text;
-				this.strPaletteLabel        = gStrPaletteLabel;
+				string strLabel = "B" + DateTime.Now.ToString("yyyy") + this.tBxPltLbl2.Text;
+				this.strPaletteLabel = strLabel;
 				// No wildcard is added, but LIKE still treats a typed % or _ as a pattern.
 				string strQueryLabelNum = "SELECT user_name, user_num, stockeddate FROM palettelabel WHERE label LIKE @label ;";
 				SqlCommand cmd = new SqlCommand(strQueryLabelNum, Login.Conn);
-				cmd = new SqlCommand(strQueryLabelNum, Login.Conn);
-				cmd.Parameters.AddWithValue("@label", gStrPaletteLabel);
+				cmd.Parameters.AddWithValue("@label", strLabel);
 				SqlDataReader read = cmd.ExecuteReader();
 				// If several rows match, the values from the last row read win.
 				while (read.Read())
@@ -625,7 +610,7 @@ namespace ITAD
 					return;
 				}
 
-				this.receivedPltLabel(gStrPaletteLabel, "수동등록");
+				this.receivedPltLabel(strLabel, "수동등록");
 
 			}
 			catch (Exception ex)
@@ -642,7 +627,7 @@ namespace ITAD
 				string strDate;
 				// Colons are stripped because Windows file names cannot hold them. 14:05:09
 				// becomes 140509, while the space between date and time stays.
-				strDate = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd HH:mm:ss").Replace(":", "");
+				strDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss").Replace(":", "");
 				ExcelExport.Datagridview_ExcelExport(strDate + "_작업실적", this.dbGridLabelDetail, "작업실적");
 			}
 		}

@@ -515,7 +515,7 @@ namespace ITAD {
         string strRegdate = string.Empty;
         /// <summary>
         /// Holds the most recent scanned label. Unlike the neighbouring strings it starts as null,
-        /// not empty, until receivedPltLabel first runs.
+        /// not empty, until a pallet label is first scanned, typed or looked up.
         /// </summary>
         string strPaletteLabel;
         string strCheckTime;
@@ -623,7 +623,6 @@ namespace ITAD {
         /// </summary>
         public void receivedPltLabel(string strScannedLabel, string strTabname)
         {
-            Boolean bExisted = false;
             string strQry = string.Empty;
             SqlCommand cmd = null;
             // The label is stored before the query, so it is kept even when no palettelabel row
@@ -640,7 +639,7 @@ namespace ITAD {
             cmd = new SqlCommand(strQry, Login.Conn);
             // A null label is sent as an empty string. A SqlParameter whose value is null counts
             // as not supplied, and the command would fail.
-            cmd.Parameters.AddWithValue("@label", (object)strScannedLabel ?? string.Empty);
+            cmd.Parameters.AddWithValue("@label", strScannedLabel ?? string.Empty);
             SqlDataReader sdr = cmd.ExecuteReader();
             // If several rows share the label, the last row read wins. If none match, strUserName,
             // strUserNum and the three customer labels keep the values from the previous scan.
@@ -652,8 +651,6 @@ namespace ITAD {
                 lblCus2.Text = strUserName;
                 lblMCus.Text = strUserName;
             }
-            // HasRows must be read before Close, because a closed SqlDataReader throws on HasRows.
-            bExisted = sdr.HasRows;
             // A SqlConnection allows only one open reader at a time unless
             // MultipleActiveResultSets is enabled. Closing here frees Login.Conn for the next
             // command.
