@@ -28,7 +28,6 @@ namespace ITAD
             string strSize = string.Empty;
 
             DateTime dtime = DateTime.Now;
-            dtime = dtime.AddDays(0);
             // One timestamp is taken per save, so every spec row and the work order share the same
             // regdate. It is also kept as strCheckTime.
             strDate = dtime.ToString("yyyy-MM-dd HH:mm:ss");
@@ -40,7 +39,6 @@ namespace ITAD
             strCmptCat = GetRadioText(gBxAutoCat);
 
             string strCheckInOut = string.Empty;
-            bool bSkipModel = false;
 
             // The combined label must contain an uppercase "B" and a customer must be shown.
             // Otherwise nothing is written and focus returns to the scan box.
@@ -126,9 +124,7 @@ namespace ITAD
                             cmd.Transaction = transaction;
                             AddSqlParameter(cmd, "@model", strModel);
                             strCheckInOut = cmd.ExecuteScalar().ToString();
-                            // bSkipModel is never set to true in this method, so only the count
-                            // decides between insert and update.
-                            if (int.Parse(strCheckInOut.ToString()) == 0  && !bSkipModel) // 모델명 체크하여 없으면 추가
+                            if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                             {                                
                                 // When the model already contains the maker, the maker is dropped
                                 // so CONCAT does not repeat it. Maker "Intel" with model "Intel
@@ -220,7 +216,7 @@ namespace ITAD
                                 cmd.Transaction = transaction;
                                 AddSqlParameter(cmd, "@model", strModel);
                                 strCheckInOut = cmd.ExecuteScalar().ToString();
-                                if (int.Parse(strCheckInOut.ToString()) == 0 && !bSkipModel) // 모델명 체크하여 없으면 추가
+                                if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                                 {
                                     if (strModel.Contains(strMaker)) { strMaker = string.Empty; }
 
@@ -283,7 +279,7 @@ namespace ITAD
                                 // written earlier in this transaction. An empty serial also counts
                                 // earlier rows saved with an empty serial, and power and case rows
                                 // are always saved that way.
-                                if (int.Parse(strCheckInOut.ToString()) > 0) // 하드디스켓이 시스템에 입하되었는지 확인
+                                if (int.Parse(strCheckInOut) > 0) // 하드디스켓이 시스템에 입하되었는지 확인
                                 {
                                     lblAlim1.Text = "이미 입고된 디스크 제품 입니다.";
                                     transaction.Rollback();
@@ -299,18 +295,17 @@ namespace ITAD
                                 // A disk listed in skipdevices is left out entirely. It gets no
                                 // spec row and no catalogue change, and the loop moves on to the
                                 // next disk.
-                                if (int.Parse(strCheckInOut.ToString()) == 0)
+                                if (int.Parse(strCheckInOut) == 0)
                                 {
                                     dtime = DateTime.Now;
-                                    dtime = dtime.AddDays(0);
                                     // The disk label is the current time with every separator
                                     // removed, read as a number, plus 3, with a "D" prefix. For a
                                     // time of 14:07:09.123 the 17-digit string ends in
                                     // "140709123", so the label ends in "140709126". Seventeen
                                     // digits fit in Int64, so the parse cannot overflow. Two disks
                                     // saved within the same millisecond get the same label.
-                                    string strDate1 = dtime.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("-", "").Replace(" ", "").Replace(":", "").Replace(".", "");
-                                    strDate1 = "D" + (Int64.Parse(strDate1) + 3);
+                                    string strDiskLabel = dtime.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("-", "").Replace(" ", "").Replace(":", "").Replace(".", "");
+                                    strDiskLabel = "D" + (Int64.Parse(strDiskLabel) + 3);
 
                                     // 입하물품 추가(정보수집, 검색)
                                     strQuery = "INSERT INTO spec(user_num, user_name, category ,product, maker, model, serial, size, dataerase, storeddate, photoafter, processerase, regdate, workorder, palettelabel, disklabel, seq) " +
@@ -332,7 +327,7 @@ namespace ITAD
                                     AddSqlParameter(cmd, "@regdate", strDate);
                                     AddSqlParameter(cmd, "@workorder", strErasureProcess);
                                     AddSqlParameter(cmd, "@palettelabel", strPltLbl);
-                                    AddSqlParameter(cmd, "@disklabel", strDate1);
+                                    AddSqlParameter(cmd, "@disklabel", strDiskLabel);
                                     cmd.ExecuteNonQuery();
                                     
                                     
@@ -341,7 +336,7 @@ namespace ITAD
                                     cmd.Transaction = transaction;
                                     AddSqlParameter(cmd, "@model", strModel);
                                     strCheckInOut = cmd.ExecuteScalar().ToString();
-                                    if (int.Parse(strCheckInOut.ToString()) == 0 && !bSkipModel) // 모델명 체크하여 없으면 추가
+                                    if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                                     {
                                         if (strModel.Contains(strMaker)) { strMaker = string.Empty; }
 
@@ -421,7 +416,7 @@ namespace ITAD
                             cmd.Transaction = transaction;
                             AddSqlParameter(cmd, "@model", strModel);
                             strCheckInOut = cmd.ExecuteScalar().ToString();
-                            if (int.Parse(strCheckInOut.ToString()) == 0 && !bSkipModel) // 모델명 체크하여 없으면 추가
+                            if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                             {
                                 if (strModel.Contains(strMaker)) { strMaker = string.Empty; }
 
@@ -497,7 +492,7 @@ namespace ITAD
                                 cmd.Transaction = transaction;
                                 AddSqlParameter(cmd, "@model", strModel);
                                 strCheckInOut = cmd.ExecuteScalar().ToString();
-                                if (int.Parse(strCheckInOut.ToString()) == 0) // 모델명 체크하여 없으면 추가
+                                if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                                 {
                                     if (strModel.Contains(strMaker)) { strMaker = string.Empty; }
 
@@ -540,7 +535,6 @@ namespace ITAD
                     strSN = string.Empty;
                     strMaker = string.Empty;
                     strModel = "일반";
-                    strSN = string.Empty;
                     strSize = string.Empty;
 
                     // 사용량 추가(정보수집, 검색)
@@ -570,7 +564,7 @@ namespace ITAD
                     cmd.Transaction = transaction;
                     AddSqlParameter(cmd, "@model", strModel);
                     strCheckInOut = cmd.ExecuteScalar().ToString();
-                    if (int.Parse(strCheckInOut.ToString()) == 0 && !bSkipModel) // 모델명 체크하여 없으면 추가
+                    if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                     {
                         strQuery = "INSERT INTO model(name, gubun, process) VALUES( CONCAT(@maker, @model), @gubun, @process);";
                         cmd = new SqlCommand(strQuery, Login.Conn);
@@ -601,7 +595,6 @@ namespace ITAD
                     strSN = string.Empty;
                     strMaker = string.Empty;
                     strModel = "일반";
-                    strSN = string.Empty;
                     strSize = string.Empty;
 
                     // 사용량 추가(정보수집, 검색)
@@ -631,7 +624,7 @@ namespace ITAD
                     cmd.Transaction = transaction;
                     AddSqlParameter(cmd, "@model", strModel);
                     strCheckInOut = cmd.ExecuteScalar().ToString();
-                    if (int.Parse(strCheckInOut.ToString()) == 0) // 모델명 체크하여 없으면 추가
+                    if (int.Parse(strCheckInOut) == 0) // 모델명 체크하여 없으면 추가
                     {
                         strQuery = "INSERT INTO model(name, gubun, process) VALUES( CONCAT(@maker, @model), @gubun, @process);";
                         cmd = new SqlCommand(strQuery, Login.Conn);
@@ -687,8 +680,9 @@ namespace ITAD
                                        " @delmethod, @memory, @power, @mainboard, @gpu, @mainbody , "
                                        + "@regdate, @computercategory, @palettelabel );";
 
-                    // The process fields hold the values from the last row of each grid, so the
-                    // work order records one method per part type.
+                    // The process fields hold the values from the last row of each grid (power and
+                    // case from gBxPower/gBxBody), so the work order records one method per part
+                    // type.
                     cmd = new SqlCommand(strQuery, Login.Conn);
                     cmd.Transaction = transaction;
                     AddSqlParameter(cmd, "@user_num", strUserNum);
@@ -720,8 +714,8 @@ namespace ITAD
                     if (checkQuery == 1)
                     {
                         lblAlim1.Text = "사양과 작업방법이 저장되었습니다. !!!";
-                        // Labels are printed before Commit, so an exception from printing reaches
-                        // the catch and rolls the save back.
+                        // Labels are printed before Commit. btnPrintLabel_Click catches its own
+                        // failures and rolls back itself.
                         strPaletteLabel = strPltLbl;
                         btnPrintLabel_Click(null, null);
                         transaction.Commit();
@@ -775,9 +769,9 @@ namespace ITAD
         /// </summary>
         private void dGvProducts_Click(object sender, EventArgs e)
         {
-            string strG = string.Empty;
-            string strM = string.Empty;
-            string strP = string.Empty;
+            string strGubun = string.Empty;
+            string strName = string.Empty;
+            string strProcess = string.Empty;
 
             int idx = -1;
             DataGridViewSelectedRowCollection rows = dGvProducts.SelectedRows;
@@ -790,22 +784,22 @@ namespace ITAD
             // idx stays -1 when nothing is selected.
             if (idx == -1) return;
 
-            strG = dGvProducts.Rows[idx].Cells[0].FormattedValue.ToString();
-            strM = dGvProducts.Rows[idx].Cells[1].FormattedValue.ToString();
-            strP = dGvProducts.Rows[idx].Cells[2].FormattedValue.ToString();
+            strGubun = dGvProducts.Rows[idx].Cells[0].FormattedValue.ToString();
+            strName = dGvProducts.Rows[idx].Cells[1].FormattedValue.ToString();
+            strProcess = dGvProducts.Rows[idx].Cells[2].FormattedValue.ToString();
 
-            tBxModel.Text = strM;
-            if (strG == "DISK")
+            tBxModel.Text = strName;
+            if (strGubun == "DISK")
             {
                 gBxDisk.Enabled = true;
                 gBxProcess.Enabled = false;
-                CheckRadio(gBxDisk, strP);
+                CheckRadio(gBxDisk, strProcess);
             }
             else
             {
                 gBxDisk.Enabled = false;
                 gBxProcess.Enabled = true;
-                CheckRadio(gBxProcess, strP);
+                CheckRadio(gBxProcess, strProcess);
             }
 
         }
@@ -817,8 +811,8 @@ namespace ITAD
         /// </summary>
         private void btnSaveModel_Click(object sender, EventArgs e)
         {
-            String strCause = tBxModel.Text;
-            if (string.IsNullOrWhiteSpace(strCause)) { }
+            string strName = tBxModel.Text;
+            if (string.IsNullOrWhiteSpace(strName)) { }
             else
             {
                 int idx = -1;
@@ -845,7 +839,7 @@ namespace ITAD
                 string strQuery = "INSERT INTO MODEL (gubun, name, process) VALUES(@gubun, @name, @process);";
                 SqlCommand cmd = new SqlCommand(strQuery, Login.Conn);
                 AddSqlParameter(cmd, "@gubun", strGubun);
-                AddSqlParameter(cmd, "@name", strCause);
+                AddSqlParameter(cmd, "@name", strName);
                 AddSqlParameter(cmd, "@process", strProcess);
                 if (cmd.ExecuteNonQuery() > 0)
                 {

@@ -308,7 +308,7 @@ namespace ITAD
                 string sResult = cmd.ExecuteScalar().ToString();
 
                 // COUNT(*) always returns one row, so ExecuteScalar is not null here.
-                if (Int32.Parse(sResult.ToString()) == 0)
+                if (Int32.Parse(sResult) == 0)
                 {
                     strSql = "INSERT INTO MODEL(name, gubun) VALUES(@name, 'CPU');";
                     cmd = new SqlCommand(strSql, Login.Conn);
@@ -345,7 +345,7 @@ namespace ITAD
                 AddSqlText(cmd, "@name", strModel);
                 string sResult = cmd.ExecuteScalar().ToString();
 
-                if (Int32.Parse(sResult.ToString()) == 0)
+                if (Int32.Parse(sResult) == 0)
                 {
                     strSql = "INSERT INTO MODEL(name, gubun) VALUES(@name, 'BOARD');";
                     cmd = new SqlCommand(strSql, Login.Conn);
@@ -382,7 +382,7 @@ namespace ITAD
                 AddSqlText(cmd, "@name", strModel);
                 string sResult = cmd.ExecuteScalar().ToString();
 
-                if (Int32.Parse(sResult.ToString()) == 0)
+                if (Int32.Parse(sResult) == 0)
                 {
                     strSql = "INSERT INTO MODEL(name, gubun) VALUES(@name, 'DISK');";
                     cmd = new SqlCommand(strSql, Login.Conn);
@@ -444,7 +444,7 @@ namespace ITAD
                 AddSqlText(cmd, "@name", strModel);
                 string sResult = cmd.ExecuteScalar().ToString();
 
-                if (Int32.Parse(sResult.ToString()) == 0)
+                if (Int32.Parse(sResult) == 0)
                 {
                     strSql = "INSERT INTO MODEL(name, gubun) VALUES(@name, 'RAM');";
                     cmd = new SqlCommand(strSql, Login.Conn);
@@ -484,12 +484,11 @@ namespace ITAD
 
         private void btnSaveManual_Click(object sender, EventArgs e)
         {
-            string strNow, strQuery, strSql, strModel, strDriveTemp, strResult, strMaker, strSerial, strSize, strBoardAlias;
+            string strNow, strQuery, strSql, strModel, strRamSize, strResult, strMaker, strSerial, strSize, strBoardAlias;
             int iResult;
             SqlCommand objCmd;
 
             DateTime now = DateTime.Now;
-            now = now.AddDays(0);
             strNow = now.ToString("yyyy-MM-dd HH:mm:ss");
 
             now = System.DateTime.Now;
@@ -568,7 +567,7 @@ namespace ITAD
             //#2 MEMORY
             strProduct = "MEMORY";
             strSerial = string.Empty;
-            strDriveTemp = string.Empty;
+            strRamSize = string.Empty;
             strModel = tBxRam1.Text;
             if (string.IsNullOrWhiteSpace(strModel))
             {
@@ -587,7 +586,7 @@ namespace ITAD
                 return;
             }
 
-            saveRam(gBxRam1, tBxRam1, "메모리1", strSerial, strDriveTemp, strNow);
+            saveRam(gBxRam1, tBxRam1, "메모리1", strSerial, strRamSize, strNow);
 
             // Slots 2 to 4 are optional and checked independently, so a blank slot 2 does not stop
             // slot 3 from being saved.
@@ -602,7 +601,7 @@ namespace ITAD
                     return;
                 }
 
-                saveRam(gBxRam2, tBxRam2, "메모리2", strSerial, strDriveTemp, strNow);
+                saveRam(gBxRam2, tBxRam2, "메모리2", strSerial, strRamSize, strNow);
             }
 
             if (!string.IsNullOrWhiteSpace(tBxRam3.Text))
@@ -616,7 +615,7 @@ namespace ITAD
                     return;
                 }
 
-                saveRam(gBxRam3, tBxRam3, "메모리3", strSerial, strDriveTemp, strNow);
+                saveRam(gBxRam3, tBxRam3, "메모리3", strSerial, strRamSize, strNow);
             }
 
             if (!string.IsNullOrWhiteSpace(tBxRam4.Text))
@@ -630,7 +629,7 @@ namespace ITAD
                     return;
                 }
 
-                saveRam(gBxRam4, tBxRam4, "메모리4", strSerial, strDriveTemp, strNow);
+                saveRam(gBxRam4, tBxRam4, "메모리4", strSerial, strRamSize, strNow);
             }
             //#2 MEMORY
 
@@ -745,7 +744,6 @@ namespace ITAD
             strSerial = string.Empty;
             strMaker = string.Empty;
             strModel = "일반";
-            strSerial = string.Empty;
             strSize = string.Empty;
             strPowerProcess = "재자원";
             strResult = "INSERT INTO spec(user_num, user_name, category ,product, maker, model, serial, size, storeddate, photoafter, processerase, regdate, workorder, palettelabel, rack, seq) VALUES(@user_num, @user_name, @category, @product, @maker, @model, @serial, @size, @storeddate, '', '', @regdate, @workorder, @palettelabel,'POWER','6');";
@@ -759,7 +757,6 @@ namespace ITAD
             strSerial = string.Empty;
             strMaker = string.Empty;
             strModel = "일반";
-            strSerial = string.Empty;
             strSize = string.Empty;
             strBodyProcess = "재자원";
             strResult = "INSERT INTO spec(user_num, user_name, category ,product, maker, model, serial, size, storeddate, photoafter, processerase, regdate, workorder, palettelabel, rack,seq) VALUES(@user_num, @user_name, @category, @product, @maker, @model, @serial, @size, @storeddate, '', '', @regdate, @workorder, @palettelabel,'CASE','7');";
@@ -924,20 +921,19 @@ namespace ITAD
             string path;
             FileStream fs1;
             byte[] imgBefore;
-            string now, query;
+            string strDiskLabel, query;
             SqlCommand objCmd;
             SqlDataReader objRd;
 
             DateTime nowDate = DateTime.Now;
-            nowDate = nowDate.AddDays(0);
             // The stamp is yyyyMMddHHmmssfff with all separators removed, 17 digits, which fits in
             // a long (up to 19 digits).
-            now = nowDate.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("-", "").Replace(" ", "").Replace(":", "").Replace(".", "");
+            strDiskLabel = nowDate.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("-", "").Replace(" ", "").Replace(":", "").Replace(".", "");
 
             // Adding 3 is plain integer addition, so it can carry out of the millisecond digits. A
             // time part of 103015998 becomes 103016001. The result is a number derived from the
             // clock, not always a valid timestamp. With the "D" prefix it becomes the disklabel.
-            now = "D" + (long.Parse(now) + 3L).ToString();
+            strDiskLabel = "D" + (long.Parse(strDiskLabel) + 3L).ToString();
 
             path = @"C:\\VELVIVIO_ITAD\\nophoto.png";
             // nophoto.png fills both image columns. If the file cannot be opened, the exception
@@ -957,7 +953,7 @@ namespace ITAD
             AddSqlText(objCmd, "@user_name", strUserName);
             AddSqlText(objCmd, "@category", strCmptCat);
             AddSqlText(objCmd, "@product", strProduct);
-            AddSqlText(objCmd, "@disklabel", now);
+            AddSqlText(objCmd, "@disklabel", strDiskLabel);
             AddSqlText(objCmd, "@model", strModel);
             AddSqlText(objCmd, "@serial", Serial);
             AddSqlText(objCmd, "@size", Size);
@@ -990,23 +986,21 @@ namespace ITAD
                     Login.Conn.Open();
                 }
 
-                string strCusNmae = string.Empty;
+                string strCusName = string.Empty;
                 // The label is built from tBxPltLbl1 into the strPaletteLabel field, which
                 // saveDisk also reads.
-                string strResult = "B" + DateTime.Now.ToString("yyyy") + tBxPltLbl1.Text;
-                strPaletteLabel = strResult;
+                strPaletteLabel = "B" + DateTime.Now.ToString("yyyy") + tBxPltLbl1.Text;
 
-                strResult = "SELECT user_name, user_num, stockeddate FROM palettelabel WHERE label LIKE @label ;";
-                SqlCommand command = new SqlCommand(strResult, Login.Conn);
-                command = new SqlCommand(strResult, Login.Conn);
+                string strQuery = "SELECT user_name, user_num, stockeddate FROM palettelabel WHERE label LIKE @label ;";
+                SqlCommand command = new SqlCommand(strQuery, Login.Conn);
                 AddSqlText(command, "@label", strPaletteLabel);
                 SqlDataReader dr = command.ExecuteReader();
                 // The last matching row wins. gStrStockedDate, strUserName and strUserNum set here
                 // feed every later spec row.
                 while (dr.Read())
                 {
-                    strCusNmae = dr[0].ToString();
-                    strUserName = strCusNmae;
+                    strCusName = dr[0].ToString();
+                    strUserName = strCusName;
                     strUserNum = dr[1].ToString();
                     gStrStockedDate = dr[2].ToString();
                 }
@@ -1014,9 +1008,9 @@ namespace ITAD
 
                 // When no palette matches, lblCus2 is left unchanged and the method returns
                 // without a message.
-                if (!string.IsNullOrWhiteSpace(strCusNmae))
+                if (!string.IsNullOrWhiteSpace(strCusName))
                 {
-                    lblCus2.Text = strCusNmae;
+                    lblCus2.Text = strCusName;
                     lblAlim1.Text = string.Empty;
                 }
                 else
