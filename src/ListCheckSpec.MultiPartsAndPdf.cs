@@ -319,25 +319,24 @@ namespace ITAD
                 string strCustomer = string.Empty;
                 // The label is "B", then the four-digit year taken from today's clock, then the
                 // typed text. Only the part after the year comes from the input.
-                string str = "B" + DateTime.Now.ToString("yyyy") + tBxPltLbl3.Text;
+                string strLabel = "B" + DateTime.Now.ToString("yyyy") + tBxPltLbl3.Text;
                 // This is stored before the lookup, so the save methods use this label even when
                 // no customer is found for it.
-                strPaletteLabel = str;
+                strPaletteLabel = strLabel;
                 // LIKE with no wildcard in the value acts as equality. A '%' or '_' typed into the
                 // box would widen the match.
                 string sql = "SELECT user_name, user_num, stockeddate FROM palettelabel WHERE label LIKE @label ;";
                 SqlCommand comm = new SqlCommand(sql, Login.Conn);
-                comm = new SqlCommand(sql, Login.Conn);
-                comm.Parameters.AddWithValue("@label", str);
+                comm.Parameters.AddWithValue("@label", strLabel);
                 SqlDataReader reader = comm.ExecuteReader();
                 // If several rows match, the last row read supplies the customer name, number and
                 // stocked date.
                 while (reader.Read())
                 {
-                    strCustomer = (reader[0]).ToString();
+                    strCustomer = reader[0].ToString();
                     strUserName = strCustomer;
-                    strUserNum = (reader[1]).ToString();
-                    gStrStockedDate = (reader[2]).ToString();
+                    strUserNum = reader[1].ToString();
+                    gStrStockedDate = reader[2].ToString();
                 }
                 // The reader has to be closed before receivedPltLabel or any other command runs on
                 // the shared Login.Conn. SqlClient allows only one open reader per connection
@@ -359,11 +358,11 @@ namespace ITAD
                     tBxPltLbl2.Focus();
                     return;
                 }
-                receivedPltLabel(str, "수동등록");
+                receivedPltLabel(strLabel, "수동등록");
             }
-            catch (Exception ks)
+            catch (Exception ex)
             {
-                MessageBox.Show(ks.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -375,14 +374,14 @@ namespace ITAD
         }
 
         //mb 가공 database insert
-        private void saveBoard(GroupBox gbx, TextBox tBx, string whichRam, string Serial, string Size, string Date)
+        private void saveBoard(GroupBox gbx, TextBox tBx, string whichPart, string Serial, string Size, string Date)
         {
             // Nothing is written when no processing radio in gbx is chosen. The notice names the
-            // part with whichRam.
+            // part with whichPart.
             string strWorkorderTemp = GetRadioText(gbx);
             if (string.IsNullOrWhiteSpace(strWorkorderTemp))
             {
-                lblAlim2.Text = whichRam + " 처리 방법을 선택해 주세요.";
+                lblAlim2.Text = whichPart + " 처리 방법을 선택해 주세요.";
                 return;
             }
             else
@@ -469,13 +468,13 @@ namespace ITAD
         }
 
         //gpu 가공 database insert
-        private void saveGpu(GroupBox gbx, TextBox tBx, string whichRam, string Serial, string Size, string Date)
+        private void saveGpu(GroupBox gbx, TextBox tBx, string whichPart, string Serial, string Size, string Date)
         {
             // With no radio chosen in gbx, the notice is set and nothing is written.
             string strWorkorderTemp = GetRadioText(gbx);
             if (string.IsNullOrWhiteSpace(strWorkorderTemp))
             {
-                lblAlim2.Text = whichRam + " 처리 방법을 선택해 주세요.";
+                lblAlim2.Text = whichPart + " 처리 방법을 선택해 주세요.";
                 return;
             }
             else
@@ -511,13 +510,13 @@ namespace ITAD
         }
 
         //power 가공 database insert
-        private void savePower(GroupBox gbx, TextBox tBx, string whichRam, string Serial, string Size, string Date)
+        private void savePower(GroupBox gbx, TextBox tBx, string whichPart, string Serial, string Size, string Date)
         {
             // With no radio chosen in gbx, the notice is set and nothing is written.
             string strWorkorderTemp = GetRadioText(gbx);
             if (string.IsNullOrWhiteSpace(strWorkorderTemp))
             {
-                lblAlim2.Text = whichRam + " 처리 방법을 선택해 주세요.";
+                lblAlim2.Text = whichPart + " 처리 방법을 선택해 주세요.";
                 return;
             }
             else
@@ -581,7 +580,7 @@ namespace ITAD
                 {
                     cmd.Parameters.AddWithValue("@user_name", strCustomer);
                     string cntStr = cmd.ExecuteScalar().ToString();
-                    if (int.Parse(cntStr.ToString()) > 0)
+                    if (int.Parse(cntStr) > 0)
                     {
                         MessageBox.Show(strCustomer + "(은/는) 이미 등록된 고객입니다. ");
                         return;
@@ -615,8 +614,8 @@ namespace ITAD
                 comm.Parameters.AddWithValue("@user_officer", strOfficer);
                 comm.Parameters.AddWithValue("@user_phone", strPhone);
                 comm.Parameters.AddWithValue("@user_email", strEmail);
-                // Only the date part is stored. AddDays(0) leaves the value unchanged.
-                comm.Parameters.AddWithValue("@user_regdate", DateTime.Now.AddDays(0).ToString("yyyy-MM-dd"));
+                // Only the date part is stored.
+                comm.Parameters.AddWithValue("@user_regdate", DateTime.Now.ToString("yyyy-MM-dd"));
                 comm.ExecuteNonQuery();
             }
         }
@@ -632,12 +631,12 @@ namespace ITAD
             SqlDataReader reader = cmd.ExecuteReader();
             while (reader.Read())
             {
-                string strPickyymmdd = DateTime.Now.ToString("yyyyMMdd");
+                string strToday = DateTime.Now.ToString("yyyyMMdd");
                 // The new number is today's count plus one, padded to three digits. With two
                 // customers already registered today, the id becomes "u" + yyyyMMdd + "_003". From
                 // the 1000th customer of a day the suffix grows to four digits.
                 string strPlus = (Convert.ToInt32(reader[0]) + 1).ToString().PadLeft(3, '0');
-                strCustomerId = "u" + strPickyymmdd + "_" + strPlus;
+                strCustomerId = "u" + strToday + "_" + strPlus;
             }
             reader.Close();
         }
@@ -647,12 +646,12 @@ namespace ITAD
             string strCustomer = txtCustCert.Text;
             // For a weighing certificate, this timestamp to the second becomes the stored date. It
             // later serves as the lookup key and as the download file name.
-            var strDate = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd HH:mm:ss");	//오늘날짜
-            string cType = GetRadioText(gBxCert);
+            var strDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");	//오늘날짜
+            string strCertType = GetRadioText(gBxCert);
             // Any choice other than "계근증", including no selection at all, sends the upload to the
             // diskpdf table. The table name only ever comes from these two literals.
-            string pType = GetRadioText(gBxCert) == "계근증" ? "pdf" : "diskpdf";
-            if (cType == "계근증" && string.IsNullOrWhiteSpace(strCustomer))
+            string strTable = strCertType == "계근증" ? "pdf" : "diskpdf";
+            if (strCertType == "계근증" && string.IsNullOrWhiteSpace(strCustomer))
             {
                 MessageBox.Show("입고처를 선택해주세요");
                 return;
@@ -661,15 +660,15 @@ namespace ITAD
             {
                 // A disk certificate takes its date and customer from the selected weighing
                 // certificate row, so both PDFs share the same customer and date key.
-                if (cType == "디스크")
+                if (strCertType == "디스크")
                 {
                     int rowIndex = -1;
-                    DataGridViewSelectedRowCollection dataGridViewSelectedRow = dGvWeightCert.SelectedRows;
+                    DataGridViewSelectedRowCollection selectedRows = dGvWeightCert.SelectedRows;
                     // If several rows are selected, the index of the last one enumerated is used.
                     // A value of -1 means nothing is selected.
-                    foreach (DataGridViewRow dataGridViewSelectedRows in dataGridViewSelectedRow)
+                    foreach (DataGridViewRow row in selectedRows)
                     {
-                        rowIndex = dataGridViewSelectedRows.Index;
+                        rowIndex = row.Index;
                     }
 
                     if (rowIndex == -1)
@@ -686,7 +685,7 @@ namespace ITAD
 
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    string insertQuery = "insert into " + pType + " (customer, pdf, date) values(@customer, @pdf, @date);";
+                    string insertQuery = "insert into " + strTable + " (customer, pdf, date) values(@customer, @pdf, @date);";
                     FileStream fs = System.IO.File.OpenRead(ofd.FileName);
                     // The whole file is held in memory and sent as one byte array parameter. The
                     // Int32 conversion limits it to 2 GB.
@@ -714,10 +713,10 @@ namespace ITAD
         {
             string filepath = string.Empty;
             int rowIndex = -1;
-            DataGridViewSelectedRowCollection dataGridViewSelectedRow = dGvWeightCert.SelectedRows;
-            foreach (DataGridViewRow dataGridViewSelectedRows in dataGridViewSelectedRow)
+            DataGridViewSelectedRowCollection selectedRows = dGvWeightCert.SelectedRows;
+            foreach (DataGridViewRow row in selectedRows)
             {
-                rowIndex = dataGridViewSelectedRows.Index;
+                rowIndex = row.Index;
             }
             if (rowIndex == -1) return;
             string strDate = dGvWeightCert.Rows[rowIndex].Cells[0].FormattedValue.ToString();
@@ -730,13 +729,13 @@ namespace ITAD
 
             // The user's Documents folder, wherever the profile is (under Mono, the home folder).
             // Each customer gets its own subfolder, which is created on the first download.
-            string straFilePath1 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), strCustomer) + Path.DirectorySeparatorChar;
-            DirectoryInfo di = new DirectoryInfo(straFilePath1);
+            string strFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), strCustomer) + Path.DirectorySeparatorChar;
+            DirectoryInfo di = new DirectoryInfo(strFolder);
             if (di.Exists != true)
             {
-                System.IO.Directory.CreateDirectory(straFilePath1);
+                System.IO.Directory.CreateDirectory(strFolder);
             }
-            filepath = straFilePath1 + filename;
+            filepath = strFolder + filename;
             // Customer plus date is the lookup key. If several rows match, only the first one is
             // written.
             string selectQuery = "select [pdf] from [pdf] where customer = @customer AND date = @date ";
@@ -749,13 +748,13 @@ namespace ITAD
                 {
                     if (r.Read())
                     {
-                        byte[] img = (byte[])r.GetValue(0);
+                        byte[] pdfBytes = (byte[])r.GetValue(0);
                         // FileMode.Create overwrites an earlier copy of the same certificate.
                         using (FileStream fs = new FileStream(filepath, FileMode.Create, FileAccess.ReadWrite))
                         {
                             using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(fs))
                             {
-                                bw.Write(img);
+                                bw.Write(pdfBytes);
                                 bw.Close();
                             }
                         }
@@ -770,10 +769,10 @@ namespace ITAD
         {
             string filepath = string.Empty;
             int rowIndex = -1;
-            DataGridViewSelectedRowCollection dataGridViewSelectedRow = dGvWeightCert.SelectedRows;
-            foreach (DataGridViewRow dataGridViewSelectedRows in dataGridViewSelectedRow)
+            DataGridViewSelectedRowCollection selectedRows = dGvWeightCert.SelectedRows;
+            foreach (DataGridViewRow row in selectedRows)
             {
-                rowIndex = dataGridViewSelectedRows.Index;
+                rowIndex = row.Index;
             }
             if (rowIndex == -1) return;
             string strDate = dGvWeightCert.Rows[rowIndex].Cells[0].FormattedValue.ToString();
@@ -785,13 +784,13 @@ namespace ITAD
 
             // Copies for viewing go under C:\temp, not Documents, and the viewer opens them from
             // this path.
-            string straFilePath1 = @"C:\temp\" + strCustomer + @"\";
-            DirectoryInfo di = new DirectoryInfo(straFilePath1);
+            string strFolder = @"C:\temp\" + strCustomer + @"\";
+            DirectoryInfo di = new DirectoryInfo(strFolder);
             if (di.Exists != true)
             {
-                System.IO.Directory.CreateDirectory(straFilePath1);
+                System.IO.Directory.CreateDirectory(strFolder);
             }
-            filepath = straFilePath1 + filename;
+            filepath = strFolder + filename;
             string selectQuery = "select [pdf] from [pdf] where customer = @customer AND date = @date ";
 
             using (SqlCommand cmd = new SqlCommand(selectQuery, Login.Conn))
@@ -802,12 +801,12 @@ namespace ITAD
                 {
                     if (r.Read())
                     {
-                        byte[] img = (byte[])r.GetValue(0);
+                        byte[] pdfBytes = (byte[])r.GetValue(0);
                         using (FileStream fs = new FileStream(filepath, FileMode.Create, FileAccess.ReadWrite))
                         {
                             using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(fs))
                             {
-                                bw.Write(img);
+                                bw.Write(pdfBytes);
                                 bw.Close();
                             }
                         }
@@ -835,10 +834,10 @@ namespace ITAD
         {
             string filepath = string.Empty;
             int rowIndex = -1;
-            DataGridViewSelectedRowCollection dataGridViewSelectedRow = dGvDiskCert.SelectedRows;
-            foreach (DataGridViewRow dataGridViewSelectedRows in dataGridViewSelectedRow)
+            DataGridViewSelectedRowCollection selectedRows = dGvDiskCert.SelectedRows;
+            foreach (DataGridViewRow row in selectedRows)
             {
-                rowIndex = dataGridViewSelectedRows.Index;
+                rowIndex = row.Index;
             }
             if (rowIndex == -1) return;
             string strDate = dGvDiskCert.Rows[rowIndex].Cells[0].FormattedValue.ToString();
@@ -847,13 +846,13 @@ namespace ITAD
             // This relies on gStrWCust, which is set by dGvWeightCert_Click. Before any weighing
             // certificate is clicked it is null, which concatenates as empty, so the folder is
             // C:\temp\ itself and the query customer is ''.
-            string straFilePath1 = @"C:\temp\" + gStrWCust + "\\";
-            DirectoryInfo di = new DirectoryInfo(straFilePath1);
+            string strFolder = @"C:\temp\" + gStrWCust + "\\";
+            DirectoryInfo di = new DirectoryInfo(strFolder);
             if (di.Exists != true)
             {
-                System.IO.Directory.CreateDirectory(straFilePath1);
+                System.IO.Directory.CreateDirectory(strFolder);
             }
-            filepath = straFilePath1 + filename;
+            filepath = strFolder + filename;
             // Disk certificates are matched on the cdate column, with the date text taken from the
             // clicked grid row.
             string selectQuery = "select [pdf] from [diskpdf] where customer = @customer AND cdate = @cdate ";
@@ -866,12 +865,12 @@ namespace ITAD
                 {
                     if (r.Read())
                     {
-                        byte[] img = (byte[])r.GetValue(0);
+                        byte[] pdfBytes = (byte[])r.GetValue(0);
                         using (FileStream fs = new FileStream(filepath, FileMode.Create, FileAccess.ReadWrite))
                         {
                             using (System.IO.BinaryWriter bw = new System.IO.BinaryWriter(fs))
                             {
-                                bw.Write(img);
+                                bw.Write(pdfBytes);
                                 bw.Close();
                             }
                         }
@@ -882,14 +881,14 @@ namespace ITAD
             axAcroPDF1.src = filepath;
         }
 
-        private void saveCase(GroupBox gbx, TextBox tBx, string whichRam, string Serial, string Size, string Date)
+        private void saveCase(GroupBox gbx, TextBox tBx, string whichPart, string Serial, string Size, string Date)
 
         {
             // With no radio chosen in gbx, the notice is set and nothing is written.
             string strWorkorderTemp = GetRadioText(gbx);
             if (string.IsNullOrWhiteSpace(strWorkorderTemp))
             {
-                lblAlim2.Text = whichRam + " 처리 방법을 선택해 주세요.";
+                lblAlim2.Text = whichPart + " 처리 방법을 선택해 주세요.";
                 return;
             }
             else

@@ -15,16 +15,15 @@ namespace ITAD
         {
             // One timestamp per save. Every spec row, the work order's regdate and strCheckTime
             // share it, so all rows from one click carry the same value.
-            string s_columnsres = DateTime.Now.AddDays(0).ToString("yyyy-MM-dd HH:mm:ss");
+            string strNow = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             // The label is 'B' + four-digit current year + the box text. For example, 1 + 4 + 7 =
             // 12 characters, so the length test below passes only when tBxPltLbl3 holds exactly 7
             // characters.
-            string s_palletlbl = "B" + Microsoft.VisualBasic.DateAndTime.Now.ToString("yyyy") + tBxPltLbl3.Text;
+            string s_palletlbl = "B" + DateTime.Now.ToString("yyyy") + tBxPltLbl3.Text;
             string sql = string.Empty;
             SqlCommand command = null;
             string maker = string.Empty;    //CPU
             string model = string.Empty;
-            string cpuProcess = string.Empty;
             string serial = string.Empty;   //CPU
             string size = string.Empty;
             // Read once and used as the category of every spec row and the computercategory of the
@@ -54,53 +53,52 @@ namespace ITAD
                 // each by Name. The three containers must hold the same number of controls, with
                 // names that sort into matching order, or ElementAt pairs the wrong row or throws
                 // ArgumentOutOfRangeException.
-                List<TextBox> textBoxsRamV = new List<TextBox>();
+                List<TextBox> textBoxsMultiCpu = new List<TextBox>();
                 foreach (Control c in gBxMultiCpu.Controls)
                 {
                     if (c is TextBox tb)
                     {
-                        textBoxsRamV.Add(tb);
+                        textBoxsMultiCpu.Add(tb);
                     }
                 }
                 // OrderBy compares names as strings, so a name ending in 10 sorts before one
                 // ending in 2. Rows numbered past 9 need padded names to keep their positions.
-                var textBoxesRamV = textBoxsRamV.OrderBy(i => i.Name);
+                var textBoxesMultiCpu = textBoxsMultiCpu.OrderBy(i => i.Name);
 
-                List<TextBox> textBoxsRamC = new List<TextBox>();
+                List<TextBox> textBoxsMCpuCount = new List<TextBox>();
                 foreach (Control c in gBxMCpuCnt.Controls)
                 {
                     if (c is TextBox tb)
                     {
-                        textBoxsRamC.Add(tb);
+                        textBoxsMCpuCount.Add(tb);
                     }
                 }
-                var textBoxesRamC = textBoxsRamC.OrderBy(i => i.Name);
+                var textBoxesMCpuCount = textBoxsMCpuCount.OrderBy(i => i.Name);
 
-                List<GroupBox> gBxSRamResults = new List<GroupBox>();
+                List<GroupBox> groupBoxsMCpuResults = new List<GroupBox>();
                 foreach (Control c in gBxMCpuResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        gBxSRamResults.Add(tb);
+                        groupBoxsMCpuResults.Add(gb);
                     }
                 }
-                var groupBoxesRam = gBxSRamResults.OrderBy(i => i.Name);
+                var groupBoxesMCpuResult = groupBoxsMCpuResults.OrderBy(i => i.Name);
 
 
                 // Index is the position in the sorted count boxes and selects the model box and
                 // result group at that same position.
-                foreach (var section in textBoxesRamC.Select((value, index) => new { Value = value.Text, Index = index }))
+                foreach (var section in textBoxesMCpuCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputValue = section.Value;
-                    string inputModelValue = textBoxesRamV.ElementAt(section.Index).Text;
-                    string radioTextValue = GetRadioText(groupBoxesRam.ElementAt(section.Index));
+                    string inputModelValue = textBoxesMultiCpu.ElementAt(section.Index).Text;
+                    string radioTextValue = GetRadioText(groupBoxesMCpuResult.ElementAt(section.Index));
                     // A blank model skips the row whatever its count. A count that is empty, not a
                     // number, zero or negative adds nothing.
                     if (!string.IsNullOrWhiteSpace(inputModelValue) && int.TryParse(inputValue, out int iCount) && iCount > 0)
                     {
-                        // One spec row per unit, so a count of 3 inserts three identical rows. The
-                        // bound is re-parsed on every pass.
-                        for (int i = 0; i < int.Parse(inputValue); i++)
+                        // One spec row per unit, so a count of 3 inserts three identical rows.
+                        for (int i = 0; i < iCount; i++)
                         {
                             strProduct = "CPU";
                             model = inputModelValue;
@@ -129,7 +127,7 @@ namespace ITAD
                             command.Parameters.AddWithValue("@storeddate", gStrStockedDate ?? string.Empty);
                             command.Parameters.AddWithValue("@photoafter", string.Empty);
                             command.Parameters.AddWithValue("@processerase", string.Empty);
-                            command.Parameters.AddWithValue("@regdate", s_columnsres);
+                            command.Parameters.AddWithValue("@regdate", strNow);
                             command.Parameters.AddWithValue("@workorder", strCpuProcess ?? string.Empty);
                             command.Parameters.AddWithValue("@palettelabel", s_palletlbl);
                             command.ExecuteNonQuery();
@@ -176,9 +174,9 @@ namespace ITAD
                 List<GroupBox> groupBoxsMBoardResults = new List<GroupBox>();
                 foreach (Control c in gBxMBoardResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMBoardResults.Add(tb);
+                        groupBoxsMBoardResults.Add(gb);
                     }
                 }
                 var groupBoxesMBoardResult = groupBoxsMBoardResults.OrderBy(i => i.Name);
@@ -187,15 +185,14 @@ namespace ITAD
                 foreach (var section in textBoxesMBoardCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputKygiTypeValue = textBoxesMultiBoard.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMBoardResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputKygiTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputBoardModelValue = textBoxesMultiBoard.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputBoardModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
                             // One call per unit, passing the matched result group and model box
                             // for this row.
-                            saveBoard(groupBoxesMBoardResult.ElementAt(section.Index), textBoxesMultiBoard.ElementAt(section.Index), string.Empty, serial, size, s_columnsres);
+                            saveBoard(groupBoxesMBoardResult.ElementAt(section.Index), textBoxesMultiBoard.ElementAt(section.Index), string.Empty, serial, size, strNow);
                         }
                     }
                 }
@@ -225,9 +222,9 @@ namespace ITAD
                 List<GroupBox> groupBoxsMDiskResults = new List<GroupBox>();
                 foreach (Control c in gBxMDiskResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMDiskResults.Add(tb);
+                        groupBoxsMDiskResults.Add(gb);
                     }
                 }
                 var groupBoxesMDiskResult = groupBoxsMDiskResults.OrderBy(i => i.Name);
@@ -236,14 +233,13 @@ namespace ITAD
                 foreach (var section in textBoxesMDiskCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputDiskMakerValue = textBoxesMultiDisk.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMDiskResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputDiskMakerValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputDiskModelValue = textBoxesMultiDisk.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputDiskModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
                             // One call per unit, with the matched result group and model box.
-                            saveDisk(groupBoxesMDiskResult.ElementAt(section.Index), textBoxesMultiDisk.ElementAt(section.Index), "디스크", serial, size, s_columnsres);
+                            saveDisk(groupBoxesMDiskResult.ElementAt(section.Index), textBoxesMultiDisk.ElementAt(section.Index), "디스크", serial, size, strNow);
 
                         }
                     }
@@ -274,9 +270,9 @@ namespace ITAD
                 List<GroupBox> groupBoxsMRamResults = new List<GroupBox>();
                 foreach (Control c in gBxMRamResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMRamResults.Add(tb);
+                        groupBoxsMRamResults.Add(gb);
                     }
                 }
                 var groupBoxesMRamResult = groupBoxsMRamResults.OrderBy(i => i.Name);
@@ -285,14 +281,13 @@ namespace ITAD
                 foreach (var section in textBoxesMRamCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputRamSizeValue = textBoxesMultiRam.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMRamResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputRamSizeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputRamModelValue = textBoxesMultiRam.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputRamModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
-                            // One call per unit, with the matched result group and size box.
-                            saveRam(groupBoxesMRamResult.ElementAt(section.Index), textBoxesMultiRam.ElementAt(section.Index), "메모리", serial, size, s_columnsres);
+                            // One call per unit, with the matched result group and model box.
+                            saveRam(groupBoxesMRamResult.ElementAt(section.Index), textBoxesMultiRam.ElementAt(section.Index), "메모리", serial, size, strNow);
                         }
                     }
                 }
@@ -322,9 +317,9 @@ namespace ITAD
                 List<GroupBox> groupBoxsMGpuResults = new List<GroupBox>();
                 foreach (Control c in gBxMGpuResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMGpuResults.Add(tb);
+                        groupBoxsMGpuResults.Add(gb);
                     }
                 }
                 var groupBoxesMGpuResult = groupBoxsMGpuResults.OrderBy(i => i.Name);
@@ -333,14 +328,13 @@ namespace ITAD
                 foreach (var section in textBoxesMGpuCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputGpuSizeValue = textBoxesMultiGpu.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMGpuResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputGpuSizeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputGpuModelValue = textBoxesMultiGpu.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputGpuModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
                             // One call per unit, with the matched result group and model box.
-                            saveGpu(groupBoxesMGpuResult.ElementAt(section.Index), textBoxesMultiGpu.ElementAt(section.Index), "그래픽", serial, size, s_columnsres);
+                            saveGpu(groupBoxesMGpuResult.ElementAt(section.Index), textBoxesMultiGpu.ElementAt(section.Index), "그래픽", serial, size, strNow);
                         }
                     }
                 }
@@ -372,25 +366,24 @@ namespace ITAD
                 List<GroupBox> groupBoxsMPowerResults = new List<GroupBox>();
                 foreach (Control c in gBxMPowerResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMPowerResults.Add(tb);
+                        groupBoxsMPowerResults.Add(gb);
                     }
                 }
-                var groupBoxesMPoewrResult = groupBoxsMPowerResults.OrderBy(i => i.Name);
+                var groupBoxesMPowerResult = groupBoxsMPowerResults.OrderBy(i => i.Name);
 
 
                 foreach (var section in textBoxesMPowerCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputOriginalTypeValue = textBoxesMultiPower.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMPoewrResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputOriginalTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputPowerModelValue = textBoxesMultiPower.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputPowerModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
-                            // One call per unit, with the matched result group and type box.
-                            savePower(groupBoxesMPoewrResult.ElementAt(section.Index), textBoxesMultiPower.ElementAt(section.Index), "파워", serial, size, s_columnsres);
+                            // One call per unit, with the matched result group and model box.
+                            savePower(groupBoxesMPowerResult.ElementAt(section.Index), textBoxesMultiPower.ElementAt(section.Index), "파워", serial, size, strNow);
                         }
                     }
                 }
@@ -419,25 +412,24 @@ namespace ITAD
                 List<GroupBox> groupBoxsMCaseResults = new List<GroupBox>();
                 foreach (Control c in gBxMCaseResult.Controls)
                 {
-                    if (c is GroupBox tb)
+                    if (c is GroupBox gb)
                     {
-                        groupBoxsMCaseResults.Add(tb);
+                        groupBoxsMCaseResults.Add(gb);
                     }
                 }
-                var groupBoxesMCasellResult = groupBoxsMCaseResults.OrderBy(i => i.Name);
+                var groupBoxesMCaseResult = groupBoxsMCaseResults.OrderBy(i => i.Name);
 
 
                 foreach (var section in textBoxesMCaseCount.Select((value, index) => new { Value = value.Text, Index = index }))
                 {
                     string inputGroupCntValue = section.Value;
-                    string inputBezelTypeValue = textBoxesMultiCase.ElementAt(section.Index).Text;
-                    string radioGroupBoxValue = GetRadioText(groupBoxesMCasellResult.ElementAt(section.Index));
-                    if (!string.IsNullOrWhiteSpace(inputBezelTypeValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
+                    string inputCaseModelValue = textBoxesMultiCase.ElementAt(section.Index).Text;
+                    if (!string.IsNullOrWhiteSpace(inputCaseModelValue) && int.TryParse(inputGroupCntValue, out int iCount) && iCount > 0)
                     {
-                        for (int i = 0; i < int.Parse(inputGroupCntValue); i++)
+                        for (int i = 0; i < iCount; i++)
                         {
-                            // One call per unit, with the matched result group and type box.
-                            saveCase(groupBoxesMCasellResult.ElementAt(section.Index), textBoxesMultiCase.ElementAt(section.Index), "케이스", serial, size, s_columnsres);
+                            // One call per unit, with the matched result group and model box.
+                            saveCase(groupBoxesMCaseResult.ElementAt(section.Index), textBoxesMultiCase.ElementAt(section.Index), "케이스", serial, size, strNow);
                         }
                     }
                 }
@@ -463,7 +455,7 @@ namespace ITAD
                 // which otherwise throws while a reader is open.
                 reader.Close();
 
-                strCheckTime = s_columnsres;
+                strCheckTime = strNow;
 
                 // Columns and values are matched by position: 11 parameters, 16 empty literals, 3
                 // parameters, 5 empty literals, 35 in all. A new column needs its value at the
@@ -489,18 +481,18 @@ namespace ITAD
                 command.Parameters.AddWithValue("@mainboard", strBoardProcess ?? string.Empty);
                 command.Parameters.AddWithValue("@gpu", strGpuProcess ?? string.Empty);
                 command.Parameters.AddWithValue("@mainbody", strBodyProcess ?? string.Empty);
-                command.Parameters.AddWithValue("@regdate", s_columnsres);
+                command.Parameters.AddWithValue("@regdate", strNow);
                 command.Parameters.AddWithValue("@computercategory", strCmptCat ?? string.Empty);
                 command.Parameters.AddWithValue("@palettelabel", s_palletlbl);
                 // A single-row insert reports 1. Any other count is treated as failure, while the
                 // spec rows already written stay in the database.
-                int resultStrCommand = command.ExecuteNonQuery();
-                if (resultStrCommand != 1)
+                int iInserted = command.ExecuteNonQuery();
+                if (iInserted != 1)
                 {
                     lblAlim2.Text = "입고처리에러 !!!";
                 }
                 // The label prints only after the work order row is written.
-                if (resultStrCommand == 1)
+                if (iInserted == 1)
                 {
                     lblAlim3.Text = "사양과 처리방법이 저장되었습니다. !!!";
                     // Invoked with null sender and args, so the handler must not rely on either.
