@@ -355,12 +355,12 @@ namespace ITAD
             objSqlRdr.Close();
         }
 
-        private void rdoTotoalReuse_Click(object sender, EventArgs e)
+        private void rdoTotalReuse_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void rdoTotoalRecycle_Click(object sender, EventArgs e)
+        private void rdoTotalRecycle_Click(object sender, EventArgs e)
         {
 
         }
