@@ -715,7 +715,7 @@ namespace ITAD
                     {
                         lblAlim1.Text = "사양과 작업방법이 저장되었습니다. !!!";
                         // Labels are printed before Commit. btnPrintLabel_Click catches its own
-                        // failures and rolls back itself.
+                        // failures and rolls the transaction back itself.
                         strPaletteLabel = strPltLbl;
                         btnPrintLabel_Click(null, null);
                         transaction.Commit();
